@@ -1067,7 +1067,7 @@ namespace BrideBex.Views
             // 
             // loadInvoiceModelResponseBindingSource
             // 
-            this.loadInvoiceModelResponseBindingSource.DataSource = typeof(BrideBex.EDMService.LoadInvoiceModelResponse);
+            this.loadInvoiceModelResponseBindingSource.DataSource = typeof(BrideBex.EFaturaEDM.LoadInvoiceModelResponse);
             // 
             // txtFaturaVadeTarihiEkle
             // 

@@ -10,7 +10,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
-using static BrideBex.Enums;
+using BrideBex.Enums;
 
 namespace BrideBex.Views
 {
@@ -212,7 +212,7 @@ namespace BrideBex.Views
         private void txtEArsivSeri_QueryPopUp(object sender, System.ComponentModel.CancelEventArgs e)
         {
             txtEArsivSeri.Properties.Items.Clear();
-            txtEArsivSeri.Properties.Items.AddRange(SayacGetir(SayacTipi.EArşiv, null));
+            txtEArsivSeri.Properties.Items.AddRange(SayacGetir(SayacTipi.EArsiv, null));
         }
 
         private void txtEIrsaliyeSeri_QueryPopUp(object sender, System.ComponentModel.CancelEventArgs e)
@@ -261,7 +261,7 @@ namespace BrideBex.Views
                 // The in-memory settings are updated only after every parameter write has
                 // succeeded; if a write throws, the catch skips this block and the database may
                 // hold only part of the new values.
-                UserInformation.Entegrator = txtEDM.Checked ? Entegrator.EDM : Entegrator.DigitalPlanet;
+                UserInformation.Entegrator = txtEDM.Checked ? Entegrator.Edm : Entegrator.DigitalPlanet;
                 UserInformation.FirmaKodu = txtFirmaKodu.Text;
                 UserInformation.ApiUserName = txtApiKullaniciAdi.Text;
                 UserInformation.ApiPassword = txtApiSifre.Text;
