@@ -7,7 +7,6 @@ using DevExpress.XtraGrid.Layout;
 using DevExpress.XtraGrid.Views.WinExplorer;
 using DevExpress.XtraLayout;
 using DevExpress.XtraSplashScreen;
-using BrideBex.EdmEFaturaWs;
 using BrideBex.Entities;
 using BrideBex.Enums;
 using IDDAL;

@@ -8,15 +8,10 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using BrideBex.ElogoBKMEDM1;
-using BrideBex.ElogoBKMService;
-using BrideBex.GibService;
-using BrideBex.RehberService;
 using IDDAL;
 using IDFatura;
 using IDRehber;
 using IDUtils;
-using UBLTRClassLib;
 
 namespace BrideBex.Modules
 {

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using BrideBex.Entities;
 using BrideBex.Enums;
-using BrideBex.Helpers;
 using BrideBex.Services;
 using IDFatura;
 using IDRehber;

@@ -3,7 +3,6 @@ using BrideBex.EAdisyonEDM;
 using BrideBex.Entities;
 using BrideBex.Models;
 using hm.common.Ubltr.CreditNote21;
-using IDFatura.Edonusum.CreditNote.Classes;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -1,8 +1,6 @@
 using BrideBex.Controllers;
 using hm.common.Ubltr.Invoice21;
-using IDFatura.Controllers.Fatura;
 using IDUtils;
-using IDUtils.Kategoriler;
 using NReco.PdfGenerator;
 using System;
 using System.Data;
