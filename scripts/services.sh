@@ -5,8 +5,9 @@
 
 ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 PG_BIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -n 1)
-PG_PORT=55432
-TDS_PORT=14333
+# The stand-ins listen where src/App.config points the module; PostgreSQL only on a socket of its own.
+TDS_PORT=$(grep -o 'Data Source=127.0.0.1,[0-9]*' "$ROOT/src/App.config" | grep -o '[0-9]*$')
+INT_PORT=$(grep -o 'https://localhost:[0-9]*/EFaturaEDM' "$ROOT/src/App.config" | grep -o ':[0-9]*' | tr -d :)
 RUN_DIR=""
 
 build_all() {
@@ -27,21 +28,21 @@ start_services() {
   [ "$(id -u)" = 0 ] || as_pg=()
   "${as_pg[@]}" "$PG_BIN/initdb" -D "$RUN_DIR/pg/data" -A trust -U postgres -E UTF8 --locale=C.UTF-8 >"$RUN_DIR/initdb.log" || return 1
   "${as_pg[@]}" "$PG_BIN/pg_ctl" -D "$RUN_DIR/pg/data" -l "$RUN_DIR/pg/log" -w \
-    -o "-p $PG_PORT -k $RUN_DIR/pg -c listen_addresses=127.0.0.1" start >/dev/null || return 1
-  psql -h 127.0.0.1 -p $PG_PORT -U postgres -q -c "CREATE ROLE bridebex LOGIN PASSWORD 'bridebex'" -c "CREATE DATABASE bridebex OWNER bridebex" || return 1
+    -o "-k $RUN_DIR/pg -c listen_addresses=''" start >/dev/null || return 1
+  psql -h "$RUN_DIR/pg" -U postgres -q -c "CREATE ROLE bridebex LOGIN PASSWORD 'bridebex'" -c "CREATE DATABASE bridebex OWNER bridebex" || return 1
   for f in "$ROOT"/sql/*.sql; do
-    PGPASSWORD=bridebex psql -h 127.0.0.1 -p $PG_PORT -U bridebex -d bridebex -q -v ON_ERROR_STOP=1 -f "$f" >/dev/null || { echo "loading $f failed" >&2; return 1; }
+    psql -h "$RUN_DIR/pg" -U bridebex -d bridebex -q -v ON_ERROR_STOP=1 -f "$f" >/dev/null || { echo "loading $f failed" >&2; return 1; }
   done
 
   dotnet "$ROOT"/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --port $TDS_PORT --sql-dir "$ROOT/sql" \
-    --pg "Host=127.0.0.1;Port=$PG_PORT;Database=bridebex;Username=bridebex;Password=bridebex" >"$RUN_DIR/sqlserver.log" 2>&1 &
+    --pg "Host=$RUN_DIR/pg;Database=bridebex;Username=bridebex;Password=bridebex" >"$RUN_DIR/sqlserver.log" 2>&1 &
   echo $! > "$RUN_DIR/sqlserver.pid"
 
   bash "$ROOT/stubs/Integrators/make-cert.sh" >"$RUN_DIR/cert.log" 2>&1 || { cat "$RUN_DIR/cert.log" >&2; return 1; }
-  (cd "$ROOT/stubs/Integrators" && exec dotnet bin/Debug/net10.0/Integrators.dll --urls "https://127.0.0.1:8443;https://localhost:8443") >"$RUN_DIR/integrators.log" 2>&1 &
+  (cd "$ROOT/stubs/Integrators" && exec dotnet bin/Debug/net10.0/Integrators.dll --urls "https://localhost:$INT_PORT") >"$RUN_DIR/integrators.log" 2>&1 &
   echo $! > "$RUN_DIR/integrators.pid"
 
-  wait_port 127.0.0.1 $TDS_PORT 60 && wait_port 127.0.0.1 8443 60
+  wait_port 127.0.0.1 $TDS_PORT 60 && wait_port 127.0.0.1 $INT_PORT 60
 }
 
 stop_services() {
