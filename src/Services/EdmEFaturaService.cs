@@ -85,6 +85,8 @@ namespace BrideBex.Services
 
             EndpointAddress endpointAddress = new EndpointAddress(new Uri(UserInformation.EFaturaEndpointAddress));
             UserInformation._service = new EFaturaEDMPortClient(basicHttpBinding, endpointAddress);
+            UserInformation._service.ClientCredentials.UserName.UserName = UserInformation.ApiUserName; // Mono: Windows transport credentials need a user name
+            UserInformation._service.ClientCredentials.UserName.Password = UserInformation.ApiPassword;
 
             REQUEST_HEADERType headerType = new REQUEST_HEADERType();
             // "0" means no session yet; Current_Login treats a returned "0" as a failed login.

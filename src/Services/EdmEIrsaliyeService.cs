@@ -11,11 +11,9 @@ using System.Net.Security;
 using System.Security.Cryptography.X509Certificates;
 using BrideBex.EdmEIrsaliye;
 using ServiceModel = System.ServiceModel;
-using XmlSerializer;
 using System.Text;
 using System.Xml.Serialization;
 using hm.common.Ubltr.DespatchAdvice21;
-using IDRehber.Entity;
 using System.Text.RegularExpressions;
 
 namespace BrideBex.Services
@@ -80,6 +78,8 @@ namespace BrideBex.Services
 
             var address = new ServiceModel.EndpointAddress(new Uri(UserInformation.EIrsaliyeEndpointAddress), new ServiceModel.Channels.AddressHeader[0]);
             _service = new EIrsaliyeEDMPortClient(binding, address);
+            _service.ClientCredentials.UserName.UserName = UserInformation.ApiUserName; // Mono: Windows transport credentials need a user name
+            _service.ClientCredentials.UserName.Password = UserInformation.ApiPassword;
 
             // This single header object is passed by reference to every request. Any field changed
             // on it here or during login is sent with every later call.

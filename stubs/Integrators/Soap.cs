@@ -1,0 +1,38 @@
+// SOAP 1.1 envelope reading and writing for the integrator stand-in endpoints (XDocument, elements found by local name).
+using System.Text;
+using System.Xml.Linq;
+
+public static class Soap
+{
+    public static readonly XNamespace Env = "http://schemas.xmlsoap.org/soap/envelope/";
+
+    /// <summary>The first element inside the request's soap:Body.</summary>
+    public static async Task<XElement> ReadBody(HttpContext ctx)
+    {
+        var doc = await XDocument.LoadAsync(ctx.Request.Body, LoadOptions.None, ctx.RequestAborted);
+        return doc.Root?.Elements().FirstOrDefault(e => e.Name.LocalName == "Body")?.Elements().FirstOrDefault()
+            ?? throw new StandInException("SOAP Body bulunamadı");
+    }
+
+    public static Task Write(HttpContext ctx, XElement body, int status = 200)
+    {
+        var env = new XElement(Env + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Env), new XElement(Env + "Body", body));
+        ctx.Response.StatusCode = status;
+        ctx.Response.ContentType = "text/xml; charset=utf-8";
+        return ctx.Response.WriteAsync(env.ToString(SaveOptions.DisableFormatting), new UTF8Encoding(false));
+    }
+
+    /// <summary>A SOAP fault; <paramref name="detail"/> (optional) goes inside the detail element.</summary>
+    public static Task Fault(HttpContext ctx, string message, XElement detail = null) =>
+        Write(ctx, new XElement(Env + "Fault",
+            new XElement("faultcode", new XAttribute(XNamespace.Xmlns + "s", Env), "s:Client"),
+            new XElement("faultstring", new XAttribute(XNamespace.Xml + "lang", "tr-TR"), message),
+            detail == null ? null : new XElement("detail", detail)), 500);
+
+    /// <summary>First child element with this local name (null when absent).</summary>
+    public static XElement C(this XElement e, string name) => e?.Elements().FirstOrDefault(x => x.Name.LocalName == name);
+    public static IEnumerable<XElement> All(this XElement e, string name) => e?.Elements().Where(x => x.Name.LocalName == name) ?? [];
+    /// <summary>Text of the first child element with this local name (null when absent or empty).</summary>
+    public static string V(this XElement e, string name) => e.C(name)?.Value is { Length: > 0 } v ? v : null;
+    public static DateTime? Date(this XElement e, string name) => e.V(name) is { } v ? DateTime.Parse(v, System.Globalization.CultureInfo.InvariantCulture) : null;
+}
