@@ -21,7 +21,6 @@ using DevExpress.XtraGrid.Views.Base;
 using NReco.PdfGenerator;
 using DevExpress.XtraPdfViewer;
 using System.Data;
-using Microsoft.Web.WebView2.WinForms;
 using System.ComponentModel.Design;
 using DevExpress.XtraBars.Alerter;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;

@@ -11,7 +11,6 @@ using IDUtils.Genel;
 using IDUtils.UIActions;
 using hm.common.Ubltr;
 using hm.common.Ubltr.Invoice21;
-using Microsoft.Web.WebView2.WinForms;
 using NReco.PdfGenerator;
 using System;
 using System.Data;
