@@ -192,8 +192,8 @@ namespace DevExpress.XtraBars
                 item.Links.Add(t);
                 target.Add(t);
             }
-            // A tool strip lays right-aligned items out from the right edge: add them last-first to keep their order.
-            foreach (var r in target.Cast<ToolStripItem>().Where(x => x.Alignment == ToolStripItemAlignment.Right).Reverse().ToList()) { target.Remove(r); target.Add(r); }
+            // A menu strip lays right-aligned items out from the right edge: add them last-first to keep their order.
+            if (menu) foreach (var r in target.Cast<ToolStripItem>().Where(x => x.Alignment == ToolStripItemAlignment.Right).Reverse().ToList()) { target.Remove(r); target.Add(r); }
             foreach (var link in links) link.Item?.Update();
         }
     }
