@@ -15,7 +15,7 @@ namespace BrideBex.Tests
                 {
                     Assert.Empty(modallar.Mesajlar);
                     Assert.Equal("edmtest", Ekran.Alan<BarStaticItem>(ana, "lblKullaniciAdi").Caption);
-                    Assert.Matches(@"^\d+ Kontör$", Ekran.Alan<BarStaticItem>(ana, "lblBakiye").Caption);
+                    Assert.Matches(@"^[1-9]\d* Kontör$", Ekran.Alan<BarStaticItem>(ana, "lblBakiye").Caption);
                 }
                 finally { ana.Close(); }
             }

@@ -42,6 +42,7 @@ namespace BrideBex.Services
 
             // The address is read once; DigitalPlanet shares the e-invoice endpoint setting.
             _client = new IntegrationServiceSoapClient(basicHttpBinding, new EndpointAddress(UserInformation.EFaturaEndpointAddress));
+            _client.Endpoint.Behaviors.Add(new BaglamsizCagri()); // Mono: synchronous calls on the UI thread
         }
 
         /// <summary>

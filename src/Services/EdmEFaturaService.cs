@@ -87,6 +87,7 @@ namespace BrideBex.Services
             UserInformation._service = new EFaturaEDMPortClient(basicHttpBinding, endpointAddress);
             UserInformation._service.ClientCredentials.UserName.UserName = UserInformation.ApiUserName; // Mono: Windows transport credentials need a user name
             UserInformation._service.ClientCredentials.UserName.Password = UserInformation.ApiPassword;
+            UserInformation._service.Endpoint.Behaviors.Add(new BaglamsizCagri()); // Mono: synchronous calls on the UI thread
 
             REQUEST_HEADERType headerType = new REQUEST_HEADERType();
             // "0" means no session yet; Current_Login treats a returned "0" as a failed login.

@@ -80,6 +80,7 @@ namespace BrideBex.Services
             _service = new EIrsaliyeEDMPortClient(binding, address);
             _service.ClientCredentials.UserName.UserName = UserInformation.ApiUserName; // Mono: Windows transport credentials need a user name
             _service.ClientCredentials.UserName.Password = UserInformation.ApiPassword;
+            _service.Endpoint.Behaviors.Add(new BaglamsizCagri()); // Mono: synchronous calls on the UI thread
 
             // This single header object is passed by reference to every request. Any field changed
             // on it here or during login is sent with every later call.

@@ -326,6 +326,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             var d = Find(control);
             if (d == null) return;
             Documents.List.Remove(d);
+            // Mono's TabControl fails removing the selected last page: another page is selected first.
+            if (Tabs.SelectedTab == d.Page && Tabs.TabCount > 1) Tabs.SelectedIndex = Tabs.SelectedIndex > 0 ? Tabs.SelectedIndex - 1 : 1;
             Tabs.TabPages.Remove(d.Page);
             d.Page.Controls.Remove(control);
             d.Page.Dispose();

@@ -647,11 +647,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 || dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != e.RowIndex || dgv.CurrentCell.ColumnIndex != e.ColumnIndex || dgv.CurrentCell.ReadOnly) return;
             if (dgv.BeginEdit(false) && dgv.EditingControl is ComboBox cb) cb.DroppedDown = true;
         }
-        /// <summary>The button of a ButtonEdit cell: raises the repository item's ButtonClick with its first button.</summary>
+        /// <summary>The button of a ButtonEdit cell: raises the repository item's ButtonClick with its first button (a read-only editor's buttons still work).</summary>
         void OnCellContentClick(object s, DataGridViewCellEventArgs e)
         {
             var c = ColumnAt(e.ColumnIndex);
-            if (e.RowIndex < 0 || !(c?.ColumnEdit is RepositoryItemButtonEdit b) || !(dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) || !CanEdit(c)) return;
+            if (e.RowIndex < 0 || !(c?.ColumnEdit is RepositoryItemButtonEdit b) || !(dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn) || !OptionsBehavior.Editable || !c.OptionsColumn.AllowEdit) return;
             FocusCell(e.RowIndex, e.ColumnIndex);
             b.RaiseButtonClick(GridControl, new ButtonPressedEventArgs(b.Buttons.Count > 0 ? b.Buttons[0] : new EditorButton()));
         }
