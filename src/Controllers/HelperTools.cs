@@ -162,8 +162,8 @@ namespace BrideBex.Controllers
         {
             DataTable dt = Tablo(Sorgu, "select F.*, C.CariIsim as CUnvan, C.Adres as CAdres, C.Ilce as CIlce, C.Il as CIl, C.Ulke as CUlke, C.UlkeKodu as CUlkeKodu, " +
                 "C.PostaKodu as CPostaKodu, C.VergiDairesi as CVergiDairesi, C.VergiNumarasi as CVergiNumarasi, C.TCKimlikNo as CTCKimlikNo, " +
-                "C.Telefon1 as CTelefon, C.Email as CEmail, C.WebSitesi as CWebSitesi, C.PostaKutusu as CPostaKutusu " +
-                "from Fatura F left join Cariler C on C.CariID = F.CariID where F.FaturaID = @FaturaID", "@FaturaID", FaturaID);
+                "C.Telefon1 as CTelefon, C.Email as CEmail, C.WebSitesi as CWebSitesi, C.PostaKutusu as CPostaKutusu, V.GibBelgeTipi as VGibBelgeTipi " +
+                "from Fatura F left join Cariler C on C.CariID = F.CariID left join vw_FaturaTaslak V on V.FaturaID = F.FaturaID where F.FaturaID = @FaturaID", "@FaturaID", FaturaID);
             if (dt.Rows.Count == 0) throw new Exception(FaturaID + " numaralı belge bulunamadı.");
             return dt.Rows[0];
         }
@@ -360,7 +360,7 @@ namespace BrideBex.Controllers
                 Tarih = Tarih(f, "FaturaTarihi"),
                 VadeTarihi = Tarih(f, "VadeTarihi"),
                 Saat = Saat(f, "FaturaSaati"),
-                Turu = Ilk(S(f, "GibBelgeTuru"), Arsiv(S(f, "GibBelgeTipi")) ? "EARSIVFATURA" : "TEMELFATURA"),
+                Turu = Ilk(S(f, "GibBelgeTuru"), Arsiv(Ilk(S(f, "GibBelgeTipi"), S(f, "VGibBelgeTipi"))) ? "EARSIVFATURA" : "TEMELFATURA"),
                 Tipi = Ilk(S(f, "GibBelge"), satirlar.Any(s => s.Tevkifat != 0) ? "TEVKIFAT" : satirlar.Any(s => S(s.R, "IstisnaKodu") != "") ? "ISTISNA" : "SATIS"),
                 ParaBirimi = DovizliGonder ? S(f, "DovizKod") : "TRY",
                 Dovizli = Dovizli,
