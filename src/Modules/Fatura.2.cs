@@ -225,10 +225,11 @@ namespace BrideBex.Modules
                                     Result.GetDataTable?.Columns.Add("ErpDurumu");
                                     foreach (DataRow row in Result.GetDataTable.Rows)
                                     {
-                                        // Rejected rows are compared against the reject flag. Rows
+                                        // Rejected and cancelled rows are compared against the reject
+                                        // flag, which the sync sets for both. Rows
                                         // with any status other than those checked below keep an
                                         // empty ErpDurumu.
-                                        if (row["Status"].ToString() == "REJECT")
+                                        if (row["Status"].ToString() == "REJECTED - SUCCEED" || row["Status"].ToString() == "CANCELLED - SUCCEED")
                                         {
                                             Sorgu.Parameters.Clear();
                                             Sorgu.CommandType = CommandType.Text;
@@ -240,9 +241,9 @@ namespace BrideBex.Modules
                                             else row["ErpDurumu"] = "SENKRONİZE EDİLMEDİ";
                                         }
 
-                                        // Failed sends and cancellations are compared against the
+                                        // Failed sends are compared against the
                                         // invoice status flag instead of the reject flag.
-                                        if (row["Status"].ToString() == "SEND - FAILED" || row["Status"].ToString() == "CANCELLED - SUCCEED")
+                                        if (row["Status"].ToString() == "SEND - FAILED")
                                         {
                                             Sorgu.Parameters.Clear();
                                             Sorgu.CommandType = CommandType.Text;

@@ -193,9 +193,9 @@ namespace BrideBex.Modules
 
                             ContentResult fileResult = null;
 
-                            // Outgoing cancellations are fetched through the despatch service, not
-                            // the invoice service; types not listed leave fileResult null and end
-                            // at the empty content message.
+                            // Invoices come from the invoice service and waybills from the despatch
+                            // service; types not listed leave fileResult null and end at the empty
+                            // content message.
                             switch (faturaTur)
                             {
                                 case FaturaTur.GelenFatura:
@@ -203,9 +203,10 @@ namespace BrideBex.Modules
                                 case FaturaTur.GelenIptaller:
                                 case FaturaTur.GidenFatura:
                                 case FaturaTur.GidenArsiv:
+                                case FaturaTur.GidenIptaller:
                                     fileResult = service.GetInvoiceWithContent(ETTN, ContentType.PDF);
                                     break;
-                                case FaturaTur.GidenIptaller:
+                                case FaturaTur.GidenIrsaliyeIptaller:
                                 case FaturaTur.GelenIrsaliye:
                                 case FaturaTur.GelenIrsaliyeArsiv:
                                 case FaturaTur.GidenIrsaliye:
@@ -414,11 +415,11 @@ namespace BrideBex.Modules
                                     Sorgu.CommandType = CommandType.StoredProcedure;
                                     Sorgu.CommandText = "p_GibFaturaSayaciGuncelle";
                                     Sorgu.Parameters.AddWithValue("@Seri", Seri);
-                                    // The new counter value is read from BelgeNo characters 7 to
-                                    // 15 plus one; for a number whose last nine characters are
-                                    // 000000042 the counter becomes 43. A BelgeNo shorter than 16
-                                    // characters throws here and the outer catch logs it.
-                                    Sorgu.Parameters.AddWithValue("@Deger", Convert.ToString(Convert.ToInt32(response.BelgeNo.Substring(7, 9)) + 1));
+                                    // The new counter value is read from the document's own number
+                                    // (for a bill its e-Adisyon number, not the invoice made from it),
+                                    // characters 7 to 15 plus one; for a number whose last nine
+                                    // characters are 000000042 the counter becomes 43.
+                                    Sorgu.Parameters.AddWithValue("@Deger", Convert.ToString(Convert.ToInt32((faturaTur == FaturaTur.AdisyonTaslak ? response.EAdisyonBelgeNo : response.BelgeNo).Substring(7, 9)) + 1));
                                     Sorgu.Parameters.AddWithValue("@IslemTarihi", response.BelgeTarihi);
                                     Sorgu.Parameters.AddWithValue("@Yil", response.BelgeTarihi.Year.ToString());
                                     Sorgu.ExecuteNonQuery();
@@ -519,9 +520,10 @@ namespace BrideBex.Modules
                                 case FaturaTur.GelenIptaller:
                                 case FaturaTur.GidenFatura:
                                 case FaturaTur.GidenArsiv:
+                                case FaturaTur.GidenIptaller:
                                     fileResult = service.GetInvoiceWithContent(ETTN, ContentType.XML);
                                     break;
-                                case FaturaTur.GidenIptaller:
+                                case FaturaTur.GidenIrsaliyeIptaller:
                                 case FaturaTur.GelenIrsaliye:
                                 case FaturaTur.GelenIrsaliyeArsiv:
                                 case FaturaTur.GidenIrsaliye:

@@ -49,6 +49,7 @@ public partial class Fatura : UserControl
                     case FaturaTur.GelenIptaller:
                     case FaturaTur.GidenFatura:
                     case FaturaTur.GidenArsiv:
+                    case FaturaTur.GidenIptaller:
                         // If the ETTN cell is null, ToString throws; the catch below logs it and
                         // no dialog appears.
                         ContentResult invoice = service.GetInvoiceWithContent(gvFatura.GetRowCellValue(gvFatura.FocusedRowHandle, colETTN).ToString(), ContentType.PDF);
@@ -56,7 +57,7 @@ public partial class Fatura : UserControl
                             pdfBase64Cozulmus = invoice.Content;
 
                         break;
-                    case FaturaTur.GidenIptaller:
+                    case FaturaTur.GidenIrsaliyeIptaller:
                     case FaturaTur.GelenIrsaliye:
                     case FaturaTur.GelenIrsaliyeArsiv:
                     case FaturaTur.GidenIrsaliye:
@@ -114,6 +115,7 @@ public partial class Fatura : UserControl
         {
             case FaturaTur.FaturaTaslak:
             case FaturaTur.İrsaliyeTaslak:
+            case FaturaTur.AdisyonTaslak:
                 // faturaTur is part of the key, so each document type keeps its own grid settings.
                 GridAyari.GridAyarKaydet(gvTaslak, ToString(), faturaTur.ToString(), Sorgu, Sirket.KullaniciID);
                 break;
@@ -154,7 +156,8 @@ public partial class Fatura : UserControl
                     SayacTipi sayacTipi = belgeTipi.ToUpper() == "E-FATURA" ? SayacTipi.EFatura :
                         belgeTipi.ToUpper() == "E-ARŞİV" || belgeTipi.ToUpper() == "İNTERNET SATIŞ"
                             ? SayacTipi.EArsiv
-                            : belgeTipi.ToUpper() == "E-ADİSYON" ?  SayacTipi.eAdisyon : SayacTipi.KağıtFatura;
+                            : belgeTipi.ToUpper() == "E-ADİSYON" ?  SayacTipi.eAdisyon
+                            : belgeTipi.ToUpper() == "TEMELIRSALIYE" ? SayacTipi.Eİrsaliye : SayacTipi.KağıtFatura;
                     rpsGibFaturaSeri.Items.AddRange(HelperTools.SayacGetir(Sorgu, sayacTipi, yil));
                 }
             }

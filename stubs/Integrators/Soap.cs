@@ -19,7 +19,12 @@ public static class Soap
         var env = new XElement(Env + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Env), new XElement(Env + "Body", body));
         ctx.Response.StatusCode = status;
         ctx.Response.ContentType = "text/xml; charset=utf-8";
-        return ctx.Response.WriteAsync(env.ToString(SaveOptions.DisableFormatting), new UTF8Encoding(false));
+        // No kept-alive connections: Mono's WCF client, reusing one, now and then waits a minute for an answer it never reads.
+        ctx.Response.Headers.Connection = "close";
+        // With a Content-Length, not chunked: Mono's client, reusing the connection, can miss a closing chunk that comes late and hang.
+        var bytes = new UTF8Encoding(false).GetBytes(env.ToString(SaveOptions.DisableFormatting));
+        ctx.Response.ContentLength = bytes.Length;
+        return ctx.Response.Body.WriteAsync(bytes, 0, bytes.Length);
     }
 
     /// <summary>A SOAP fault; <paramref name="detail"/> (optional) goes inside the detail element.</summary>
