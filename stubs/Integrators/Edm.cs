@@ -14,24 +14,13 @@ public static class Edm
         app.MapPost("/EIrsaliyeEDM", ctx => Handle(ctx, store, "DESPATCH", "http://schemas.datacontract.org/2004/07/BrideBex.EdmEIrsaliye"));
     }
 
-    static async Task Handle(HttpContext ctx, Store store, string kind, string faultNs)
+    static Task Handle(HttpContext ctx, Store store, string kind, string faultNs)
     {
-        XElement res;
-        try
-        {
-            var req = await Soap.ReadBody(ctx);
-            lock (store) res = Operation(req, store, kind);
-        }
-        catch (Exception e) when (e is StandInException or FormatException or System.Xml.XmlException)
-        {
-            XNamespace f = faultNs;
-            await Soap.Fault(ctx, e.Message, new XElement(f + "REQUEST_ERRORType",
-                new XElement(f + "ERROR_CODE", e.Message.StartsWith("Aktif Session") ? 2005 : 1000),
-                new XElement(f + "ERROR_LONG_DES", e.Message), new XElement(f + "ERROR_SHORT_DES", e.Message),
-                new XElement(f + "INTL_TXN_ID", store.NextTxn())));
-            return;
-        }
-        await Soap.Write(ctx, res);
+        XNamespace f = faultNs;
+        return Soap.Serve(ctx, store, req => Operation(req, store, kind), message => new XElement(f + "REQUEST_ERRORType",
+            new XElement(f + "ERROR_CODE", message.StartsWith("Aktif Session") ? 2005 : 1000),
+            new XElement(f + "ERROR_LONG_DES", message), new XElement(f + "ERROR_SHORT_DES", message),
+            new XElement(f + "INTL_TXN_ID", store.NextTxn())));
     }
 
     static XElement Operation(XElement req, Store store, string kind)
@@ -93,8 +82,9 @@ public static class Edm
             case "CheckUser":
             {
                 var c = store.Users.Find(req.C("USER").V("IDENTIFIER"));
-                return Reply(name, c?.Aliases.Select(a => new XElement(NS + "USER", new XElement(NS + "IDENTIFIER", c.Vkn),
-                    new XElement(NS + "ALIAS", a), new XElement(NS + "TITLE", c.Title), new XElement(NS + "TYPE", "OZEL"), new XElement(NS + "UNIT", "PK"))));
+                return Reply(name, c?.GbAliases.Select(a => (a, "GB")).Concat(c.Aliases.Select(a => (a, "PK"))).Select(x => new XElement(NS + "USER",
+                    new XElement(NS + "IDENTIFIER", c.Vkn), new XElement(NS + "ALIAS", x.a), new XElement(NS + "TITLE", c.Title),
+                    new XElement(NS + "TYPE", "OZEL"), new XElement(NS + "UNIT", x.Item2))));
             }
             case "CheckCounter":
                 return Reply(name, new XElement(NS + "COUNTER_LEFT", me.Credits));

@@ -5,12 +5,13 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Xsl;
 
-/// <summary>One company of users.json: VKN, title, GİB aliases, API user and password, credits left.</summary>
+/// <summary>One company of users.json: VKN, title, GİB aliases (mailboxes, PK; sender units, GB), API user and password, credits left.</summary>
 public class Company
 {
     public string Vkn { get; set; }
     public string Title { get; set; }
     public List<string> Aliases { get; set; } = new();
+    public List<string> GbAliases { get; set; } = new();
     public string User { get; set; }
     public string Password { get; set; }
     public int Credits { get; set; }
