@@ -71,18 +71,24 @@ namespace BrideBex.Tests
     /// </summary>
     public sealed class Modallar : IDisposable
     {
-        readonly System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
+        readonly List<System.Windows.Forms.Timer> zamanlayicilar = new List<System.Windows.Forms.Timer>();
+        readonly HashSet<Form> cevaplanan = new HashSet<Form>();
         public List<string> Mesajlar { get; } = new List<string>();
         /// <summary>The answer for a dialog; a function may fill the form first and return its own answer.</summary>
         public Func<Form, DialogResult> Cevap = f => DialogResult.Yes;
 
-        public Modallar()
+        public Modallar() { Izle(); }
+
+        /// <summary>A timer does not tick again while its own tick runs: a dialog that an answer or a closing opens gets a timer of its own.</summary>
+        System.Windows.Forms.Timer Izle()
         {
+            System.Windows.Forms.Timer zamanlayici = new System.Windows.Forms.Timer { Interval = 50 };
             zamanlayici.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !cevaplanan.Contains(f)).ToList())
                 {
-                    zamanlayici.Stop();
+                    cevaplanan.Add(f);
+                    System.Windows.Forms.Timer ic = Izle();
                     Mesajlar.Add(Metin(f));
                     DialogResult cevap = Cevap(f);
                     if (f.Visible)
@@ -91,10 +97,15 @@ namespace BrideBex.Tests
                         f.DialogResult = cevap;
                         f.Close();
                     }
-                    zamanlayici.Start();
+                    ic.Stop();
+                    ic.Dispose();
+                    zamanlayicilar.Remove(ic);
+                    cevaplanan.Remove(f);
                 }
             };
+            zamanlayicilar.Add(zamanlayici);
             zamanlayici.Start();
+            return zamanlayici;
         }
 
         public string Son => Mesajlar.LastOrDefault() ?? "";
@@ -114,6 +125,6 @@ namespace BrideBex.Tests
 
         static IEnumerable<Control> Tumu(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tumu(x)));
 
-        public void Dispose() { zamanlayici.Stop(); zamanlayici.Dispose(); }
+        public void Dispose() { foreach (System.Windows.Forms.Timer z in zamanlayicilar.ToList()) { z.Stop(); z.Dispose(); } }
     }
 }

@@ -262,15 +262,10 @@ namespace BrideBex.Tests
                 m.Cevap = form =>
                 {
                     if (!(form is Views.FrmRedAciklama red)) return DialogResult.OK;
-                    // Confirming closes the dialog, whose closing shows the done message: answered here, as the dialogs' timer waits.
-                    var t = new Timer { Interval = 50 };
-                    t.Tick += (s, e) => { foreach (var ft in Application.OpenForms.OfType<IDUtils.FrmTamam>().Where(x => x.Visible).ToList()) { m.Mesajlar.Add(Modallar.Metin(ft)); ft.Close(); } };
-                    t.Start();
                     Assert.Equal(ettn, Convert.ToString(red.gvListe.GetRowCellValue(0, "UUID")));
                     red.gvListe.SetRowCellValue(0, "Aciklama", "Fiyat hatalı");
                     red.gvListe.FocusedRowHandle = 0;
                     typeof(Views.FrmRedAciklama).GetMethod("btnOnayla_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(red, new object[] { null, EventArgs.Empty });
-                    t.Dispose();
                     return DialogResult.OK;
                 };
                 Assert.Equal(1, Liste(f).RowCount);
