@@ -8,21 +8,7 @@ public static class DigitalPlanet
 {
     static readonly XNamespace T = "http://tempuri.org/";
 
-    public static void Map(WebApplication app, Users users, Store store) => app.MapPost("/DigitalPlanet", async ctx =>
-    {
-        XElement res;
-        try
-        {
-            var req = await Soap.ReadBody(ctx);
-            lock (store) res = Operation(req, store);
-        }
-        catch (Exception e) when (e is StandInException or FormatException or System.Xml.XmlException)
-        {
-            await Soap.Fault(ctx, e.Message);
-            return;
-        }
-        await Soap.Write(ctx, res);
-    });
+    public static void Map(WebApplication app, Users users, Store store) => app.MapPost("/DigitalPlanet", ctx => Soap.Serve(ctx, store, req => Operation(req, store)));
 
     static XElement Operation(XElement req, Store store)
     {

@@ -7,21 +7,7 @@ public static class EAdisyon
 {
     static readonly XNamespace T = "http://tempuri.org/", A = "http://schemas.datacontract.org/2004/07/EAdisyonEDM";
 
-    public static void Map(WebApplication app, Users users, Store store) => app.MapPost("/EAdisyonEDM", async ctx =>
-    {
-        XElement res;
-        try
-        {
-            var req = await Soap.ReadBody(ctx);
-            lock (store) res = Operation(req, store);
-        }
-        catch (Exception e) when (e is StandInException or FormatException or System.Xml.XmlException)
-        {
-            await Soap.Fault(ctx, e.Message);
-            return;
-        }
-        await Soap.Write(ctx, res);
-    });
+    public static void Map(WebApplication app, Users users, Store store) => app.MapPost("/EAdisyonEDM", ctx => Soap.Serve(ctx, store, req => Operation(req, store)));
 
     static XElement Operation(XElement req, Store store)
     {

@@ -28,6 +28,24 @@ public static class Soap
     }
 
     /// <summary>A SOAP fault; <paramref name="detail"/> (optional) goes inside the detail element.</summary>
+    /// <summary>Reads the request, runs the operation under the state's lock and writes its answer; a refusal becomes a fault
+    /// (with the detail <paramref name="detail"/> makes of its message, where given).</summary>
+    public static async Task Serve(HttpContext ctx, object state, Func<XElement, XElement> operation, Func<string, XElement> detail = null)
+    {
+        XElement res;
+        try
+        {
+            var req = await ReadBody(ctx);
+            lock (state) res = operation(req);
+        }
+        catch (Exception e) when (e is StandInException or FormatException or System.Xml.XmlException)
+        {
+            await Fault(ctx, e.Message, detail?.Invoke(e.Message));
+            return;
+        }
+        await Write(ctx, res);
+    }
+
     public static Task Fault(HttpContext ctx, string message, XElement detail = null) =>
         Write(ctx, new XElement(Env + "Fault",
             new XElement("faultcode", new XAttribute(XNamespace.Xmlns + "s", Env), "s:Client"),
