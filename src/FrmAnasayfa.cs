@@ -105,9 +105,8 @@ namespace BrideBex
                         break;
                     case "btnGelenIrsaliyeIptaller":
                         Caption = "Gelen İrsaliye İptaller";
-                        // This case passes GelenIrsaliye and no EdmEIrsaliye. It therefore differs
-                        // from the other waybill cases, which all set EdmEIrsaliye.
-                        childFormUser = new Modules.Fatura(service, DigitalPlanetEFatura, Sorgu, Sirket) { faturaTur = Enums.FaturaTur.GelenIrsaliye };
+                        // This case passes GelenIrsaliye, so it lists the incoming waybills.
+                        childFormUser = new Modules.Fatura(service, DigitalPlanetEFatura, Sorgu, Sirket) { faturaTur = Enums.FaturaTur.GelenIrsaliye, EdmEIrsaliye = EdmEIrsaliye };
                         break;
                     case "btnGidenIrsaliye":
                         Caption = "Giden İrsaliye";

@@ -105,13 +105,15 @@ namespace BrideBex.Tests
             return DialogResult.OK;
         }
 
-        static void SayacDoldur(Ayarlar ayarlar, Modallar m, string tip, string seri, string no)
+        /// <summary>Fills the counter; without dosyaSec the XSLT name is only typed, no file is chosen.</summary>
+        static void SayacDoldur(Ayarlar ayarlar, Modallar m, string tip, string seri, string no, bool dosyaSec = true)
         {
             Yaz(ayarlar, "txtSayacTipi", tip);
             Yaz(ayarlar, "txtYil", DateTime.Now.Year.ToString());
             Yaz(ayarlar, "txtSeri", seri);
             Yaz(ayarlar, "txtFaturaNo", no);
             string yol = Path.Combine(Path.GetTempPath(), "ayarlar-" + seri + ".XSLT");
+            if (!dosyaSec) { Yaz(ayarlar, "txtXSLTAdi", Path.GetFileName(yol)); return; }
             File.WriteAllText(yol, "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\"/>");
             m.Cevap = f => DosyaSec(f, yol);
             ButonaBas(ayarlar, "txtXSLTAdi");
@@ -169,13 +171,14 @@ namespace BrideBex.Tests
         [InlineData("txtSayacTipi")]
         [InlineData("txtFaturaNo")]
         [InlineData("txtXSLTAdi")]
+        [InlineData(null)] // the XSLT name typed, no file chosen: no XSLT content
         public void Sayac_kaydet_bos_alanda_uyarir_ve_kaydetmez(string bos)
         {
             string seri = YeniSeri();
             Sekmede<Ayarlar>("btnAyarlar", (ayarlar, m) =>
             {
-                SayacDoldur(ayarlar, m, "E-FATURA", seri, "1");
-                Yaz(ayarlar, bos, "");
+                SayacDoldur(ayarlar, m, "E-FATURA", seri, "1", dosyaSec: bos != null);
+                if (bos != null) Yaz(ayarlar, bos, "");
                 Ekran.Tikla(ayarlar, "btnSayacKaydet");
                 Assert.Contains("Fatura Sayaç Bilgilerini Kontrol Ediniz !!!", m.Son);
                 Assert.Equal(-1, SayacSatiri(ayarlar, seri));
@@ -309,6 +312,11 @@ namespace BrideBex.Tests
                 Assert.Empty(m.Mesajlar);
                 Assert.Equal("KARŞI FİRMA LTD.", Oku(firma, "txtFirmaAdi"));
                 Assert.Equal(new object[] { "defaultgb@karsi.test" }, Ekran.Alan<ComboBoxEdit>(firma, "txtMailKutusu").Properties.Items.Cast<object>());
+
+                Yaz(firma, "txtVergiNo", "1111111111");
+                ButonaBas(firma, "txtVergiNo");
+                Assert.Contains("Kullanıcı Sorgulama Hatalı!!!", m.Son);
+                Assert.Equal("KARŞI FİRMA LTD.", Oku(firma, "txtFirmaAdi"));
             });
         }
 

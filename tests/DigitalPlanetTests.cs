@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -41,6 +42,8 @@ namespace BrideBex.Tests
                     txtVergiNo.PerformClick(txtVergiNo.Properties.Buttons[0]);
                     Assert.Equal("BRIDEBEX TEST A.Ş.", Ekran.Alan<System.Windows.Forms.Control>(firma, "txtFirmaAdi").Text);
                     Assert.Equal("defaultpk@bridebex.test", Ekran.Alan<System.Windows.Forms.Control>(firma, "txtMailKutusu").Text);
+                    Assert.Equal(new[] { "Kadıköy", "02165550000", "Caferağa Mah. Moda Cad. No:1 34710 Kadıköy/İstanbul", "www.bridebex.test" },
+                        new[] { "txtVergiDairesi", "txtTelefon", "txtAdres", "txtWebSitesi" }.Select(a => Ekran.Alan<System.Windows.Forms.Control>(firma, a).Text));
                 }
                 finally
                 {

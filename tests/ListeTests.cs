@@ -359,8 +359,10 @@ namespace BrideBex.Tests
         }
 
         // ---- waybills and receipts ----
+        /// <summary>The row shows the other party: the sender of an incoming waybill, the receiver of an outgoing one.</summary>
         [Theory]
         [InlineData("btnGelenIrsaliye", Karsi, Biz, "Kabul Edildi")]
+        [InlineData("btnGelenIrsaliyeIptaller", Karsi, Biz, "Kabul Edildi")]
         [InlineData("btnGidenIrsaliye", Biz, Karsi, "E-Posta Gönderildi")]
         public void Irsaliye_listelenir(string menu, string gonderen, string alici, string durum)
         {
@@ -370,6 +372,7 @@ namespace BrideBex.Tests
                 Assert.Equal(1, Sorgula(f, no));
                 Assert.Equal(ettn, Hucre(f, "ETTN"));
                 Assert.Equal(durum, Hucre(f, "Durum"));
+                Assert.Equal("Firma " + Karsi + " " + Karsi, Hucre(f, "Unvan") + " " + Hucre(f, "VergiNo"));
             });
         }
 

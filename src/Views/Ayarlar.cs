@@ -56,8 +56,8 @@ namespace BrideBex.Views
             try
             {
                 // All fields must be filled before saving, including the XSLT content held in the
-                // Tag. SayacTemizle sets that Tag to null rather than "".
-                if (txtSeri.Text != "" && txtSayacTipi.Text != "" && txtFaturaNo.Text != "" && txtXSLTAdi.Text != "" && txtXSLTAdi.Tag != "")
+                // Tag, which SayacTemizle sets to null.
+                if (txtSeri.Text != "" && txtSayacTipi.Text != "" && txtFaturaNo.Text != "" && txtXSLTAdi.Text != "" && Convert.ToString(txtXSLTAdi.Tag) != "")
                 {
                     Sorgu.Parameters.Clear();
                     Sorgu.CommandType = CommandType.StoredProcedure;

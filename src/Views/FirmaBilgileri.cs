@@ -46,10 +46,9 @@ namespace BrideBex.Views
                     if (UserInformation.Entegrator == Enums.Entegrator.Edm)
                     {
                         FormParameters user = service.UserCheck(txtVergiNo.Text);
-                        if (user.User != null)
+                        if (user.User != null && user.User.Any())
                         {
-                            // The title comes from the first entry. An empty list throws here,
-                            // which ends in the catch block and is only logged.
+                            // The title comes from the first entry.
                             txtFirmaAdi.Text = user.User[0].TITLE.ToString();
                             txtMailKutusu.Properties.Items.Clear();
                             for (int i = 0; i < user.User.Count(); i++)

@@ -36,7 +36,10 @@ public static class DigitalPlanet
                         .Select(h => new XElement(T + "InvoiceInfoResult", Invoice(h.Doc, h.Dir))))],
                 "GetInvoicePDF" => [Ok(), new XElement(T + "ReturnValue", Convert.ToBase64String(Store.Pdf(store.Find(me.Vkn, "INVOICE", null, null, req.V("UUID")).Doc)))],
                 _ => [Ok(), new XElement(T + "AccountDetails", new XElement(T + "Title", me.Title), new XElement(T + "TaxId", me.Vkn),
-                    new XElement(T + "Email", me.Aliases.FirstOrDefault()?.Replace("urn:mail:", "")))]
+                    new XElement(T + "TaxOffice", me.TaxOffice), new XElement(T + "Email", me.Aliases.FirstOrDefault()?.Replace("urn:mail:", "")),
+                    new XElement(T + "Phone", me.Phone), new XElement(T + "StreetName", me.StreetName), new XElement(T + "BuildingNo", me.BuildingNo),
+                    new XElement(T + "PostalCode", me.PostalCode), new XElement(T + "Town", me.Town), new XElement(T + "City", me.City),
+                    new XElement(T + "WebSite", me.WebSite))]
             });
         }
         catch (StandInException e)

@@ -50,9 +50,11 @@ public static class EAdisyon
             (no, uuid, ok, message) = (d.Id, d.Uuid, true, "Adisyon alındı");
             if (a.V("CreateInvoice") == "true")
             {
-                var year = d.IssueDate.Year;
-                var count = store.Docs.Count(x => x.SenderVkn == me.Vkn && x.InvoiceNo?.StartsWith("EAR" + year) == true);
-                (d.InvoiceNo, d.InvoiceUuid) = (invNo, invUuid) = ($"EAR{year}{count + 1:D9}", Guid.NewGuid().ToString().ToUpperInvariant());
+                // Numbered after every e-Arşiv number of this sender and year: its invoices' IDs and the receipts' invoices.
+                var prefix = "EAR" + d.IssueDate.Year;
+                var last = store.Docs.Where(x => x.SenderVkn == me.Vkn).SelectMany(x => new[] { x.Id, x.InvoiceNo })
+                    .Select(n => n?.Length == prefix.Length + 9 && n.StartsWith(prefix) && long.TryParse(n[prefix.Length..], out var k) ? k : 0).DefaultIfEmpty().Max();
+                (d.InvoiceNo, d.InvoiceUuid) = (invNo, invUuid) = ($"{prefix}{last + 1:D9}", Guid.NewGuid().ToString().ToUpperInvariant());
                 message += ", fatura oluşturuldu: " + invNo;
                 store.Save();
             }

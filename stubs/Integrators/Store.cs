@@ -5,7 +5,8 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Xsl;
 
-/// <summary>One company of users.json: VKN, title, GİB aliases (mailboxes, PK; sender units, GB), API user and password, credits left.</summary>
+/// <summary>One company of users.json: VKN, title, GİB aliases (mailboxes, PK; sender units, GB), API user and password, credits left,
+/// and the account details DigitalPlanet returns (tax office, phone, address, web site).</summary>
 public class Company
 {
     public string Vkn { get; set; }
@@ -15,6 +16,14 @@ public class Company
     public string User { get; set; }
     public string Password { get; set; }
     public int Credits { get; set; }
+    public string TaxOffice { get; set; }
+    public string Phone { get; set; }
+    public string StreetName { get; set; }
+    public string BuildingNo { get; set; }
+    public string PostalCode { get; set; }
+    public string Town { get; set; }
+    public string City { get; set; }
+    public string WebSite { get; set; }
 }
 
 public class Users
