@@ -53,21 +53,25 @@ namespace BrideBex.Tests
             return (DataTable)Ekran.Alan<GridControl>(tab, "grTaslak").DataSource;
         }
 
+        static DataGridView Tablo(Fatura tab) => (DataGridView)Ekran.Alan<GridControl>(tab, "grTaslak").Controls[0];
+
         /// <summary>The user's click on a cell of the draft grid (focus, selection, RowClick).</summary>
         static void HucreTikla(Fatura tab, int satir, string alan)
         {
-            DataGridView dgv = (DataGridView)Ekran.Alan<GridControl>(tab, "grTaslak").Controls[0];
+            DataGridView dgv = Tablo(tab);
             int kolon = dgv.Columns.Cast<DataGridViewColumn>().First(c => ((GridColumn)c.Tag).FieldName == alan).Index;
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dgv,
                 new object[] { new DataGridViewCellMouseEventArgs(kolon, satir, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
             Ekran.Bekle(100);
         }
 
+        /// <summary>Highlights the rows in the grid as the user's clicks do.</summary>
         static void Sec(Fatura tab, params int[] satirlar)
         {
-            GridView gv = Ekran.Alan<GridView>(tab, "gvTaslak");
-            gv.ClearSelection();
-            foreach (int s in satirlar) gv.SelectRow(s);
+            DataGridView dgv = Tablo(tab);
+            dgv.ClearSelection();
+            foreach (int s in satirlar) dgv.Rows[s].Selected = true;
+            Ekran.Bekle(50);
         }
 
         /// <summary>Clicks Gönder and waits for the report window.</summary>
@@ -97,7 +101,7 @@ namespace BrideBex.Tests
                     Fatura tab = Ekran.MenuTikla<Fatura>(ana, "btnFaturaTaslak");
                     DataTable dt = Sorgula(tab, t.No);
                     Assert.Equal(new[] { t.No }, dt.Rows.Cast<DataRow>().Select(r => r["FaturaNo"].ToString()));
-                    Sec(tab, 0);
+                    // The query selects the first row, which takes its series at once.
                     Assert.Equal(seri, dt.Rows[0]["GibFaturaSeri"]);
                     HucreTikla(tab, 0, "FaturaNo");
                     Assert.True(Ekran.Alan<DevExpress.XtraPdfViewer.PdfViewer>(tab, "pdfViewer").IsDocumentOpened, string.Join("|", m.Mesajlar));
@@ -174,7 +178,7 @@ namespace BrideBex.Tests
                     Assert.Equal("E-ADİSYON", dt.Rows.Cast<DataRow>().Single()["GibBelgeTipi"]);
                     Sec(tab, 0);
                     HucreTikla(tab, 0, "GibFaturaSeri");
-                    Ekran.Alan<GridView>(tab, "gvTaslak").SetRowCellValue(0, "GibFaturaSeri", "EAD");
+                    ((ComboBox)Tablo(tab).EditingControl).SelectedItem = "EAD";
                     HucreTikla(tab, 0, "FaturaNo");
                     string belgeNo = "EAD" + DateTime.Today.Year + sayac.ToString("D9");
                     Assert.True(Ekran.Alan<DevExpress.XtraPdfViewer.PdfViewer>(tab, "pdfViewer").IsDocumentOpened, string.Join("|", m.Mesajlar));

@@ -271,6 +271,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             focused = RowCount > 0 ? 0 : GridControl.InvalidRowHandle;
             if (OptionsSelection.MultiSelect && focused >= 0) selected.Add(focused);
             LayoutChanged();
+            // New data resets the selection: the view raises SelectionChanged with Refresh, as DevExpress does.
+            if (OptionsSelection.MultiSelect) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs(System.ComponentModel.CollectionChangeAction.Refresh, GridControl.InvalidRowHandle));
         }
         static IList Resolve(object ds)
         {
@@ -622,7 +624,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         void OnGridSelectionChanged(object s, EventArgs e)
         {
-            if (syncing || !dgv.ContainsFocus || !OptionsSelection.MultiSelect) return;
+            if (syncing || !OptionsSelection.MultiSelect) return;
             var now = new SortedSet<int>(dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index));
             if (now.SetEquals(selected)) return;
             var added = now.Except(selected).ToList(); var removed = selected.Except(now).ToList();
@@ -643,7 +645,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             FocusCell(e.RowIndex, e.ColumnIndex);
             RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex));
             // A user's click opens the cell's editor (DevExpress shows it on click); the combo drops its list.
-            if (dgv == null || !dgv.ContainsFocus || e.ColumnIndex < 0 || Control.ModifierKeys != Keys.None || dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn
+            if (dgv == null || e.ColumnIndex < 0 || Control.ModifierKeys != Keys.None || dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn
                 || dgv.CurrentCell == null || dgv.CurrentCell.RowIndex != e.RowIndex || dgv.CurrentCell.ColumnIndex != e.ColumnIndex || dgv.CurrentCell.ReadOnly) return;
             if (dgv.BeginEdit(false) && dgv.EditingControl is ComboBox cb) cb.DroppedDown = true;
         }
