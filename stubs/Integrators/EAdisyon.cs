@@ -53,7 +53,7 @@ public static class EAdisyon
                 // Numbered after every e-Arşiv number of this sender and year: its invoices' IDs and the receipts' invoices.
                 var prefix = "EAR" + d.IssueDate.Year;
                 var last = store.Docs.Where(x => x.SenderVkn == me.Vkn).SelectMany(x => new[] { x.Id, x.InvoiceNo })
-                    .Select(n => n?.Length == prefix.Length + 9 && n.StartsWith(prefix) && long.TryParse(n[prefix.Length..], out var k) ? k : 0).DefaultIfEmpty().Max();
+                    .Select(n => n?.Length == prefix.Length + 9 && n.StartsWith(prefix) && long.TryParse(n[prefix.Length..], out var k) ? k : 0).Max();
                 (d.InvoiceNo, d.InvoiceUuid) = (invNo, invUuid) = ($"{prefix}{last + 1:D9}", Guid.NewGuid().ToString().ToUpperInvariant());
                 message += ", fatura oluşturuldu: " + invNo;
                 store.Save();
