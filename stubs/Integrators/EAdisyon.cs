@@ -6,6 +6,8 @@ using System.Xml.Linq;
 public static class EAdisyon
 {
     static readonly XNamespace T = "http://tempuri.org/", A = "http://schemas.datacontract.org/2004/07/EAdisyonEDM";
+    /// <summary>The stand-in's own series for the invoices it makes from receipts; no counter of the ERP holds it.</summary>
+    const string InvoiceSeries = "ADF";
 
     public static void Map(WebApplication app, Users users, Store store) => app.MapPost("/EAdisyonEDM", ctx => Soap.Serve(ctx, store, req => Operation(req, store)));
 
@@ -39,7 +41,7 @@ public static class EAdisyon
         throw new StandInException($"Bu işlem desteklenmiyor: {name}");
     }
 
-    /// <summary>One ADISYON: stored like any sent document; with CreateInvoice it also gets the e-Arşiv invoice number and UUID issued for it.</summary>
+    /// <summary>One ADISYON: stored like any sent document; with CreateInvoice it also gets the invoice number and UUID issued for it.</summary>
     static XElement Send(Store store, Company me, XElement a)
     {
         string message, no = null, uuid = null, invNo = null, invUuid = null;
@@ -50,9 +52,9 @@ public static class EAdisyon
             (no, uuid, ok, message) = (d.Id, d.Uuid, true, "Adisyon alındı");
             if (a.V("CreateInvoice") == "true")
             {
-                // Numbered after every e-Arşiv number of this sender and year: its invoices' IDs and the receipts' invoices.
-                var prefix = "EAR" + d.IssueDate.Year;
-                var last = store.Docs.Where(x => x.SenderVkn == me.Vkn).SelectMany(x => new[] { x.Id, x.InvoiceNo })
+                // Numbered in the stand-in's own series, after the last receipt's invoice of this sender and year.
+                var prefix = InvoiceSeries + d.IssueDate.Year;
+                var last = store.Docs.Where(x => x.SenderVkn == me.Vkn).Select(x => x.InvoiceNo)
                     .Select(n => n?.Length == prefix.Length + 9 && n.StartsWith(prefix) && long.TryParse(n[prefix.Length..], out var k) ? k : 0).Max();
                 (d.InvoiceNo, d.InvoiceUuid) = (invNo, invUuid) = ($"{prefix}{last + 1:D9}", Guid.NewGuid().ToString().ToUpperInvariant());
                 message += ", fatura oluşturuldu: " + invNo;
