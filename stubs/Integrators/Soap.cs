@@ -27,7 +27,6 @@ public static class Soap
         return ctx.Response.Body.WriteAsync(bytes, 0, bytes.Length);
     }
 
-    /// <summary>A SOAP fault; <paramref name="detail"/> (optional) goes inside the detail element.</summary>
     /// <summary>Reads the request, runs the operation under the state's lock and writes its answer; a refusal becomes a fault
     /// (with the detail <paramref name="detail"/> makes of its message, where given).</summary>
     public static async Task Serve(HttpContext ctx, object state, Func<XElement, XElement> operation, Func<string, XElement> detail = null)
@@ -46,6 +45,7 @@ public static class Soap
         await Write(ctx, res);
     }
 
+    /// <summary>A SOAP fault; <paramref name="detail"/> (optional) goes inside the detail element.</summary>
     public static Task Fault(HttpContext ctx, string message, XElement detail = null) =>
         Write(ctx, new XElement(Env + "Fault",
             new XElement("faultcode", new XAttribute(XNamespace.Xmlns + "s", Env), "s:Client"),
