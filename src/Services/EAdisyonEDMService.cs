@@ -88,7 +88,7 @@ namespace BrideBex.Services
                 catch (Exception ex)
                 {
                     // Session hatası kontrolü
-                    if (ex.Message.Contains("Session") && retryCount < MaxRetryCount - 1)
+                    if ((ex.Message.IndexOf("Session", StringComparison.OrdinalIgnoreCase) >= 0 || ex.Message.Contains("expired")) && retryCount < MaxRetryCount - 1)
                     {
                         retryCount++;
                         LoggerService.LogWarning($"⚠️ Session hatası alındı. Tekrar login deneniyor... (Deneme {retryCount}/{MaxRetryCount})");
