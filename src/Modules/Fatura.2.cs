@@ -506,9 +506,18 @@ namespace BrideBex.Modules
 
                 // Only the rows selected inside the dialog are rejected, not every row that was
                 // copied into it.
-                foreach (int satir in accessDenied.gvListe.GetSelectedRows())
+                try
                 {
-                    service.SendInvoiceResponseWithServerSign_RED(accessDenied.gvListe.GetRowCellValue(satir, "FaturaNo").ToString(), accessDenied.gvListe.GetRowCellValue(satir, "Aciklama").ToString());
+                    foreach (int satir in accessDenied.gvListe.GetSelectedRows())
+                    {
+                        service.SendInvoiceResponseWithServerSign_RED(accessDenied.gvListe.GetRowCellValue(satir, "FaturaNo").ToString(), accessDenied.gvListe.GetRowCellValue(satir, "Aciklama").ToString());
+                    }
+                }
+                catch (Exception Ex)
+                {
+                    SplashScreenManager.CloseForm();
+                    MessageBox.Show(Ex.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // The wait form is closed before the done dialog so that the two do not overlap.

@@ -567,8 +567,8 @@ namespace BrideBex.Services
 
         /// <summary>
         /// Sends an accept or reject answer signed on the server. A DESCRIPTION is attached only
-        /// when Status is "RED". Every error is swallowed, so callers cannot tell whether the
-        /// answer was delivered.
+        /// when Status is "RED". Every error is rethrown to the caller, so a normal return means
+        /// the answer was delivered.
         /// </summary>
         public void InvoiceResponse(string Status, string ID, string Aciklama)
         {
@@ -609,12 +609,15 @@ namespace BrideBex.Services
 
             catch (FaultException<REQUEST_ERRORType> e)
             {
+                throw;
             }
             catch (FaultException e)
             {
+                throw;
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
@@ -699,8 +702,7 @@ namespace BrideBex.Services
         }
 
         /// <summary>
-        /// Sends a KABUL answer for one invoice. Errors are swallowed; the serialized fault detail
-        /// is built and then discarded.
+        /// Sends a KABUL answer for one invoice. Errors are rethrown to the caller.
         /// </summary>
         public void SendInvoiceResponseWithServerSign_KABUL(string ID)
         {
@@ -722,16 +724,19 @@ namespace BrideBex.Services
             catch (FaultException<REQUEST_ERRORType> e)
             {
                 var xmlSerializeObject = this.xmlSerializeObject(e.Detail);
+                throw;
             }
             catch (FaultException e)
             {
+                throw;
             }
             catch (Exception e)
             {
+                throw;
             }
         }
         /// <summary>
-        /// Sends a RED answer with the given explanation. Errors are swallowed just as in the KABUL
+        /// Sends a RED answer with the given explanation. Errors are rethrown just as in the KABUL
         /// answer.
         /// </summary>
         public void SendInvoiceResponseWithServerSign_RED(string ID, string Aciklama)
@@ -756,12 +761,15 @@ namespace BrideBex.Services
             catch (FaultException<REQUEST_ERRORType> e)
             {
                 var xmlSerializeObject = this.xmlSerializeObject(e.Detail);
+                throw;
             }
             catch (FaultException e)
             {
+                throw;
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
