@@ -187,7 +187,7 @@ namespace BrideBex.Services
 
         #region Fatura
         /// <summary>
-        /// Every exception is swallowed here. On failure, or when no notes are returned, the result
+        /// No exception reaches the caller; a failure is stored in ifHaveError. On failure, or when no notes are returned, the result
         /// comes back without GetDataTable being set.
         /// </summary>
         public FormParameters GetDespatchList(string Direction, DateTime BaslangicTarihi, DateTime BitisTarihi, string VergiNo, string FaturaNo, bool ArşivlenenleriDahilEt, string FaturaDurumuFiltre)
@@ -417,7 +417,7 @@ namespace BrideBex.Services
                         }
 
                         // CONTENT must not be null, because the decoding of CONTENT.Value would
-                        // throw. That exception is swallowed, and the table for that pass is not
+                        // throw. That exception is recorded on the result, and the table for that pass is not
                         // returned.
                         dTable.Rows.Add(new object[]{despatchList[i].ID,
                             despatchList[i].UUID,
@@ -441,11 +441,19 @@ namespace BrideBex.Services
                 }
             }
             catch (ServiceModel.FaultException<REQUEST_ERRORType> e)
-            { }
-            catch (ServiceModel.FaultException)
-            { }
-            catch (Exception)
-            { }
+            {
+                prm.ifHaveErrorCode = e.Code.ToString();
+                prm.ifHaveError = e;
+            }
+            catch (ServiceModel.FaultException e)
+            {
+                prm.ifHaveErrorCode = e.Code.ToString();
+                prm.ifHaveError = e;
+            }
+            catch (Exception e)
+            {
+                prm.ifHaveError = e;
+            }
             return prm;
         }
 
