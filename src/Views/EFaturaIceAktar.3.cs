@@ -66,7 +66,7 @@ namespace BrideBex.Views
                 {
                     // When tax is included, OIV is taken on the net-plus-OTV figure. With the 123
                     // example that is 110 * 5% = 5.50, for a total of 115.50.
-                    gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOivliBirimFiyat, Math.Round((KdvHesapla * (OIV / 100) + KdvHesapla) * Miktar, Convert.ToInt32(stokParametre.OndalikFiyat)));
+                    gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOivliBirimFiyat, Math.Round((KdvHesapla * (OIV / 100) + KdvHesapla) / Miktar, Convert.ToInt32(stokParametre.OndalikFiyat)));
                     gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOivliTutar, Math.Round(KdvHesapla * (OIV / 100) + KdvHesapla, Convert.ToInt32(stokParametre.OndalikFiyat)));
                     gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOivTutari, Math.Round(KdvHesapla * (OIV / 100), Convert.ToInt32(stokParametre.OndalikFiyat)));
                 }
@@ -125,7 +125,7 @@ namespace BrideBex.Views
                 {
                     // In the tax-included case, KDV and OIV are first removed from the gross
                     // amount, then OTV is added, as in OivHesapla.
-                    gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOtvliBirimFiyat, Tutar / (1 + (KDV + OIV) / 100) + Tutar / (1 + (KDV + OIV) / 100) * (OTV / 100));
+                    gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOtvliBirimFiyat, (Tutar / (1 + (KDV + OIV) / 100) + Tutar / (1 + (KDV + OIV) / 100) * (OTV / 100)) / MiktarHesapla);
                     gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOtvliTutar, Math.Round(Tutar / (1 + (KDV + OIV) / 100) + Tutar / (1 + (KDV + OIV) / 100) * (OTV / 100), Convert.ToInt32(stokParametre.OndalikFiyat)));
                     gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colOtvTutari, Math.Round(Tutar / (1 + (KDV + OIV) / 100) * (OTV / 100), Convert.ToInt32(stokParametre.OndalikFiyat)));
                     decimal IT = Convert.ToDecimal(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, colIndirimliTutar));
