@@ -59,12 +59,12 @@ namespace BrideBex.Views
                         // person and the family name is used as the account name.
                         Sorgu.Parameters.AddWithValue("@CariIsim", ublinvoice.AccountingSupplierParty.Party.PartyName is not null ?
                         ublinvoice.AccountingSupplierParty.Party.PartyName.Name.Value : ublinvoice.AccountingSupplierParty.Party.Person.FamilyName.Value);
-                        Sorgu.Parameters.AddWithValue("@Adres", ublinvoice.AccountingSupplierParty.Party.PostalAddress.StreetName.Value);
-                        Sorgu.Parameters.AddWithValue("@Ilce", ublinvoice.AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName.Value);
+                        Sorgu.Parameters.AddWithValue("@Adres", ublinvoice.AccountingSupplierParty.Party.PostalAddress.StreetName?.Value ?? "");
+                        Sorgu.Parameters.AddWithValue("@Ilce", ublinvoice.AccountingSupplierParty.Party.PostalAddress.CitySubdivisionName?.Value ?? "");
                         Sorgu.Parameters.AddWithValue("@Il", ublinvoice.AccountingSupplierParty.Party.PostalAddress.CityName.Value);
                         Sorgu.Parameters.AddWithValue("@Ulke", "Türkiye");
                         Sorgu.Parameters.AddWithValue("@UlkeKodu", "TR");
-                        Sorgu.Parameters.AddWithValue("@VergiDairesi", ublinvoice.AccountingSupplierParty.Party.PartyTaxScheme.TaxScheme.Name.Value);
+                        Sorgu.Parameters.AddWithValue("@VergiDairesi", ublinvoice.AccountingSupplierParty.Party.PartyTaxScheme?.TaxScheme.Name.Value ?? "");
                         // A 10-character identifier is stored as a tax number and an 11-character
                         // one as a national ID. Any other length leaves both fields empty.
                         Sorgu.Parameters.AddWithValue("@VergiNumarasi", ublinvoice.AccountingSupplierParty.Party.PartyIdentification[0].ID.Value.Length == 10
@@ -72,7 +72,7 @@ namespace BrideBex.Views
                         Sorgu.Parameters.AddWithValue("@TCKimlikNo", ublinvoice.AccountingSupplierParty.Party.PartyIdentification[0].ID.Value.Length == 11
                             ? ublinvoice.AccountingSupplierParty.Party.PartyIdentification[0].ID.Value : "");
                         Sorgu.Parameters.AddWithValue("@Satici", true);
-                        Sorgu.Parameters.AddWithValue("@Telefon1", ublinvoice.AccountingSupplierParty.Party.Contact.Telephone.Value);
+                        Sorgu.Parameters.AddWithValue("@Telefon1", ublinvoice.AccountingSupplierParty.Party.Contact?.Telephone?.Value ?? "");
                         Sorgu.Parameters.AddWithValue("@KayitYapanKullanici", Sirket.KullaniciAdi);
                         // The procedure's scalar result is taken as the new account id.
                         txtCariIsim.Tag = Convert.ToInt32(Sorgu.ExecuteScalar());
@@ -121,7 +121,7 @@ namespace BrideBex.Views
                     Sorgu.Parameters.AddWithValue("@CariIsim               ", ublinvoice.AccountingSupplierParty.Party.PartyName is not null ? 
                     ublinvoice.AccountingSupplierParty.Party.PartyName.Name.Value : ublinvoice.AccountingSupplierParty.Party.Person.FamilyName.Value);
                     Sorgu.Parameters.AddWithValue("@CariAdres              ", ublinvoice.AccountingSupplierParty.Party.PostalAddress.StreetName?.Value);
-                    Sorgu.Parameters.AddWithValue("@CariVergiDairesi       ", ublinvoice.AccountingSupplierParty.Party.PartyTaxScheme.TaxScheme.Name.Value);
+                    Sorgu.Parameters.AddWithValue("@CariVergiDairesi       ", ublinvoice.AccountingSupplierParty.Party.PartyTaxScheme?.TaxScheme.Name.Value ?? "");
                     Sorgu.Parameters.AddWithValue("@CariVergiNumarasi      ", ublinvoice.AccountingSupplierParty.Party.PartyIdentification[0].ID.Value);
                     Sorgu.Parameters.AddWithValue("@CariTelefon            ", "");
                     Sorgu.Parameters.AddWithValue("@CariCepTelefonu        ", "");
