@@ -23,6 +23,7 @@ namespace BrideBex.Views
                 DevExpress.XtraGrid.Views.Grid.GridView gvAltStokHareket = new DevExpress.XtraGrid.Views.Grid.GridView();
                 for (int i = 0; i < gridview.RowCount; i++)
                 {
+                    gvAltStokHareket = null;
                     // Rows with neither a stock code nor a stock name are not saved as movements.
                     // The detail check and the match save below still run for them.
                     if (Convert.ToString(gridview.GetRowCellValue(i, colStokKodu)).Length > 0 || Convert.ToString(gridview.GetRowCellValue(i, colStokIsim)).Length > 0)
@@ -198,8 +199,14 @@ namespace BrideBex.Views
                     // Sub-lines are saved after their parent, so the parent movement already
                     // exists when the children are written under the same invoice.
                     if (gvAltStokHareket != null)
-                        StokHareketiKaydet(faturaID, baslangicFaturaNo, gvAltStokHareket);
-                    EslestirmeDetayKaydet(gvKalemler.GetRowCellValue(i, colStokID).ToString(), gvKalemler.GetRowCellValue(i, colUrunAdi).ToString(), gvKalemler.GetRowCellValue(i, colBirim).ToString());
+                    {
+                        Tuple<bool, decimal, decimal> altSonuc = StokHareketiKaydet(faturaID, baslangicFaturaNo, gvAltStokHareket);
+                        if (!altSonuc.Item1)
+                            return new Tuple<bool, decimal, decimal>(false, 0, 0);
+                        toplammiktar = toplammiktar + altSonuc.Item2;
+                        toplamtutar = toplamtutar + altSonuc.Item3;
+                    }
+                    EslestirmeDetayKaydet(Convert.ToString(gridview.GetRowCellValue(i, colStokID)), Convert.ToString(gridview.GetRowCellValue(i, colUrunAdi)), Convert.ToString(gridview.GetRowCellValue(i, colBirim)));
 
                     // The row is collapsed again after its detail view has been used, so expanded
                     // rows do not pile up during the loop.
