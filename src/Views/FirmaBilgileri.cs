@@ -223,6 +223,8 @@ namespace BrideBex.Views
                 YKHata.Kaydet(Sorgu, DateTime.Now.ToString(), this.ToString(),
                     MethodBase.GetCurrentMethod().Name, Application.ProductVersion,
                     ex.Message, ex.ToString());
+                MessageBox.Show("Firma Bilgisi Kayıt Edilemedi.\n" + ex.Message, "UYARI", MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
             }
         }
 
