@@ -31,7 +31,7 @@ namespace BrideBex.Tests
         }
 
         /// <summary>Sends a one-line invoice (2 x 100 + 20% KDV) from "karsi" to VKN 1234567890 (giden: the other way); returns its number and ETTN.</summary>
-        public static (string No, string Ettn) Gonder(string urunAdi, bool giden = false)
+        public static (string No, string Ettn) Gonder(string urunAdi, bool giden = false, bool iletisimsiz = false)
         {
             var karsi = new Taraf { VergiNo = "9876543210", Unvan = "KARŞI FİRMA LTD.", VergiDairesi = "Kavaklıdere", Adres = "Atatürk Bulvarı No:10", Ilce = "Çankaya", Il = "Ankara", Mail = "defaultpk@karsi.test" };
             var biz = new Taraf { VergiNo = "1234567890", Unvan = "BRIDEBEX TEST A.Ş.", VergiDairesi = "Kadıköy", Adres = "Moda Cad. No:1", Ilce = "Kadıköy", Il = "İstanbul", Mail = "defaultpk@bridebex.test" };
@@ -51,7 +51,10 @@ namespace BrideBex.Tests
                 Kdv = new List<_Kdv> { kdv }, Vergi = new List<Vergi>(), Tevkifat = new List<Tevkifat>(),
                 Stok = new List<_Stok> { new _Stok { Sira = "1", Adi = urunAdi, Kod = "K-1", Birim = "C62", Fiyat = 100, Miktar = 2, Tutar = 200, KdvTutari = 40, Kdv = kdv } }
             };
-            string xml = Controllers.HelperTools.CreateInvoiceUBL(f).SerializeF();
+            var ubl = Controllers.HelperTools.CreateInvoiceUBL(f);
+            // A supplier's contact and street are optional in UBL.
+            if (iletisimsiz) (ubl.AccountingSupplierParty.Party.Contact, ubl.AccountingSupplierParty.Party.PostalAddress.StreetName) = (null, null);
+            string xml = ubl.SerializeF();
 
             // The client as EdmEFaturaService builds it (HTTPS transport, Windows credential type with a user name for Mono).
             var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue };
@@ -188,7 +191,7 @@ namespace BrideBex.Tests
         [Fact]
         public void Cari_secilmeyen_gondericiye_yeni_cari_acilir_ve_hizmet_satiri_kaydedilir()
         {
-            var (no, ettn) = GelenFaturaOrtak.Gonder("Danışmanlık " + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var (no, ettn) = GelenFaturaOrtak.Gonder("Danışmanlık " + Guid.NewGuid().ToString("N").Substring(0, 6), iletisimsiz: true);
             EslesmeyiSil();
             using (var m = new Modallar())
             {

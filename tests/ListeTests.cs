@@ -249,6 +249,9 @@ namespace BrideBex.Tests
                 Assert.Contains("Kabul Yanıtı Gönderildi...", m.Son);
                 Assert.Equal(1, Sorgula(f, no, durum: "Kabul"));
                 Assert.Equal("ACCEPT - SUCCEED", Hucre(f, "Status"));
+                // An answer the integrator refuses is shown as an error, not as sent.
+                Ekran.Tikla(f, "btnKabul");
+                Assert.Contains("yanıt beklenmiyor", m.Son);
             });
         }
 
