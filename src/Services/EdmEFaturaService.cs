@@ -774,7 +774,7 @@ namespace BrideBex.Services
         }
 
         /// <summary>
-        /// Marks one invoice as archived; failures are swallowed.
+        /// Marks one invoice as archived; failures are rethrown to the caller.
         /// </summary>
         public void Arsivle(string ID)
         {
@@ -802,17 +802,20 @@ namespace BrideBex.Services
 
             catch (FaultException<REQUEST_ERRORType> e)
             {
+                throw;
             }
             catch (FaultException e)
             {
+                throw;
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
         /// <summary>
-        /// Takes one invoice back out of the archive; failures are swallowed.
+        /// Takes one invoice back out of the archive; failures are rethrown to the caller.
         /// </summary>
         public void ArsivdenAl(string ID)
         {
@@ -840,12 +843,15 @@ namespace BrideBex.Services
 
             catch (FaultException<REQUEST_ERRORType> e)
             {
+                throw;
             }
             catch (FaultException e)
             {
+                throw;
             }
             catch (Exception e)
             {
+                throw;
             }
         }
 
