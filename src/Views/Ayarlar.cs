@@ -89,6 +89,7 @@ namespace BrideBex.Views
             catch (Exception l)
             {
                 YKHata.Kaydet(Sorgu, DateTime.Now.ToString(), this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Application.ProductVersion, l.Message, l.ToString());
+                MessageBox.Show(l.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -275,6 +276,7 @@ namespace BrideBex.Views
             catch (Exception l)
             {
                 YKHata.Kaydet(Sorgu, DateTime.Now.ToString(), this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Application.ProductVersion, l.Message, l.ToString());
+                MessageBox.Show(l.Message, "HATA", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
