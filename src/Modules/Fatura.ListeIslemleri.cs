@@ -496,9 +496,9 @@ namespace BrideBex.Modules
         /// </summary>
         private void RedAciklamaClosing(object sender, FormClosingEventArgs e)
         {
-            Views.FrmRedAciklama accessDenied = (Views.FrmRedAciklama)sender;
+            Views.FrmRedAciklama frmRedAciklama = (Views.FrmRedAciklama)sender;
 
-            if (accessDenied.Onaylandi)
+            if (frmRedAciklama.Onaylandi)
             {
 
                 SplashScreenManager.ShowDefaultWaitForm("Lütfen Bekleyiniz!!", "Fatura Yanıtlanıyor...");
@@ -508,9 +508,9 @@ namespace BrideBex.Modules
                 // copied into it.
                 try
                 {
-                    foreach (int satir in accessDenied.gvListe.GetSelectedRows())
+                    foreach (int satir in frmRedAciklama.gvListe.GetSelectedRows())
                     {
-                        service.SendInvoiceResponseWithServerSign_RED(accessDenied.gvListe.GetRowCellValue(satir, "FaturaNo").ToString(), accessDenied.gvListe.GetRowCellValue(satir, "Aciklama").ToString());
+                        service.SendInvoiceResponseWithServerSign_RED(frmRedAciklama.gvListe.GetRowCellValue(satir, "FaturaNo").ToString(), frmRedAciklama.gvListe.GetRowCellValue(satir, "Aciklama").ToString());
                     }
                 }
                 catch (Exception Ex)
