@@ -26,8 +26,8 @@ namespace BrideBex.Views
         private void BelgeOlustur()
         {
             int id;
-            decimal TLmi = 0;
-            decimal DovizKuru = 0;
+            decimal kurluMiktarToplami = 0;
+            decimal miktarToplami = 0;
             Tuple<bool, decimal, decimal> hareketdegerleri;
             try
             {
@@ -168,8 +168,8 @@ namespace BrideBex.Views
                     }
                     // Item2 and Item3 are summed only to derive the exchange rate passed to the
                     // account entry.
-                    TLmi += hareketdegerleri.Item2;
-                    DovizKuru += hareketdegerleri.Item3;
+                    kurluMiktarToplami += hareketdegerleri.Item2;
+                    miktarToplami += hareketdegerleri.Item3;
 
                     // The account entry is always posted with an empty currency id, since the
                     // invoice is saved as non-foreign-currency.
@@ -196,7 +196,7 @@ namespace BrideBex.Views
                     Sorgu.Parameters.AddWithValue("@Aciklama", "");
                     // A rate is sent only when the summed Item2 is positive; otherwise the rate is
                     // 0.
-                    if (TLmi > 0) Sorgu.Parameters.AddWithValue("@Kur", TLmi / DovizKuru); else Sorgu.Parameters.AddWithValue("@Kur", 0);
+                    if (kurluMiktarToplami > 0) Sorgu.Parameters.AddWithValue("@Kur", kurluMiktarToplami / miktarToplami); else Sorgu.Parameters.AddWithValue("@Kur", 0);
                     Sorgu.Parameters.AddWithValue("@DovizBorc", 0);
                     Sorgu.Parameters.AddWithValue("@DovizAlacak", 0);
                     Sorgu.Parameters.AddWithValue("@DovizID", DovizID);

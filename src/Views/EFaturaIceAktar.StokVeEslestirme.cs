@@ -9,13 +9,13 @@ namespace BrideBex.Views
         /// Saves every grid row that has a stock code or name as an incoming ("G") stock movement
         /// of type "AF" under invoice faturaID. Sub-line grids are saved by calling this method
         /// again on the detail view, so the same invoice ID and flags pass down each level. Returns
-        /// (success, first total, second total). Any exception shows a dialog and returns (false,
+        /// (success, sum of quantity times rate, sum of quantity). Any exception shows a dialog and returns (false,
         /// 0, 0), even if some rows were already written.
         /// </summary>
         private Tuple<bool, decimal, decimal> StokHareketiKaydet(int faturaID, bool baslangicFaturaNo, DevExpress.XtraGrid.Views.Grid.GridView gridview)
         {
-            decimal toplammiktar = 0;
-            decimal toplamtutar = 0;
+            decimal kurluMiktarToplami = 0;
+            decimal miktarToplami = 0;
             try
             {
                 // This is replaced for each row by the row's detail view. It is checked after the
@@ -192,8 +192,8 @@ namespace BrideBex.Views
                                 kur = 0;
                             else kur = Convert.ToDecimal(gridview.GetRowCellValue(i, colKur));
 
-                            toplammiktar = toplammiktar + (Convert.ToDecimal(gridview.GetRowCellValue(i, colMiktar)) * kur);
-                            toplamtutar = toplamtutar + Convert.ToDecimal(gridview.GetRowCellValue(i, colMiktar));
+                            kurluMiktarToplami = kurluMiktarToplami + (Convert.ToDecimal(gridview.GetRowCellValue(i, colMiktar)) * kur);
+                            miktarToplami = miktarToplami + Convert.ToDecimal(gridview.GetRowCellValue(i, colMiktar));
                         
                     }
                     // Sub-lines are saved after their parent, so the parent movement already
@@ -203,8 +203,8 @@ namespace BrideBex.Views
                         Tuple<bool, decimal, decimal> altSonuc = StokHareketiKaydet(faturaID, baslangicFaturaNo, gvAltStokHareket);
                         if (!altSonuc.Item1)
                             return new Tuple<bool, decimal, decimal>(false, 0, 0);
-                        toplammiktar = toplammiktar + altSonuc.Item2;
-                        toplamtutar = toplamtutar + altSonuc.Item3;
+                        kurluMiktarToplami = kurluMiktarToplami + altSonuc.Item2;
+                        miktarToplami = miktarToplami + altSonuc.Item3;
                     }
                     EslestirmeDetayKaydet(Convert.ToString(gridview.GetRowCellValue(i, colStokID)), Convert.ToString(gridview.GetRowCellValue(i, colUrunAdi)), Convert.ToString(gridview.GetRowCellValue(i, colBirim)));
 
@@ -220,7 +220,7 @@ namespace BrideBex.Views
                 new IDUtils.FrmTamam(ex.Message.ToString()).ShowDialog();
                 return new Tuple<bool, decimal, decimal>(false, 0, 0);
             }
-            return new Tuple<bool, decimal, decimal>(true, toplammiktar, toplamtutar);
+            return new Tuple<bool, decimal, decimal>(true, kurluMiktarToplami, miktarToplami);
         }
 
         /// <summary>
