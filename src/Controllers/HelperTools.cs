@@ -70,8 +70,7 @@ namespace BrideBex.Controllers
                         case "BarkodEkle": Parametre.BarkodEkle = evet; break;
                         case "SeriNoEkle": Parametre.SeriNoEkle = evet; break;
                         case "FaturaVadeTarihiEkle": Parametre.FaturaVadeTarihiEkle = evet; break;
-                        // The settings screen saves this flag under the name AselsanFaturaKes.
-                        case "AselsanFaturaKes": Parametre.ZalnovelFaturaKes = evet; break;
+                        case "AselsanFaturaKes": Parametre.AselsanFaturaKes = evet; break;
                     }
                 }
                 Oku.Close();

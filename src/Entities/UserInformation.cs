@@ -42,6 +42,6 @@ namespace BrideBex.Entities
         public bool BarkodEkle { get; set; }
         public bool SeriNoEkle { get; set; }
         public bool FaturaVadeTarihiEkle { get; set; }
-        public bool ZalnovelFaturaKes { get; set; }
+        public bool AselsanFaturaKes { get; set; }
     }
 }
