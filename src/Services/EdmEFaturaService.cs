@@ -263,7 +263,7 @@ namespace BrideBex.Services
                 // unset.
                 for (int i = 0; i < getinvoiceresult.Count(); i++)
                 {
-                    string gec = "";
+                    string durum = "";
                     string aciklama = "";
 
                     // Statuses not listed fall to the default branch and leave Durum and
@@ -271,103 +271,103 @@ namespace BrideBex.Services
                     switch (getinvoiceresult[i].HEADER.STATUS)
                     {
                         case "RECEIVE - WAIT_SYSTEM_RESPONSE":
-                            gec = "Kabul/Red Yanıtı Bekliyor";
+                            durum = "Kabul/Red Yanıtı Bekliyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "RECEIVE - SUCCEED":
-                            gec = "Kabul Edildi";
+                            durum = "Kabul Edildi";
                             aciklama = "ERP ye alınabilir";
                             break;
                         case "RECEIVE - WAIT_APPLICATION_RESPONSE":
-                            gec = "Kabul/Red Yanıtı Bekliyor";
+                            durum = "Kabul/Red Yanıtı Bekliyor";
                             aciklama = "KABUL / RED yantı verilmelidir";
                             break;
                         case "ACCEPT - PROCESSING":
-                            gec = "Kabul Yanıtı Gönderimi Başladı";
+                            durum = "Kabul Yanıtı Gönderimi Başladı";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "ACCEPT - WAIT_GIB_RESPONSE":
-                            gec = "Kabul Yanıtı Gönderimi Devam Ediyor";
+                            durum = "Kabul Yanıtı Gönderimi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "ACCEPT - WAIT_SYSTEM_RESPONSE":
-                            gec = "Kabul Yanıtı Gönderimi Devam Ediyor";
+                            durum = "Kabul Yanıtı Gönderimi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "ACCEPT - SUCCEED":
-                            gec = "Kabul Yanıtı Gönderildi";
+                            durum = "Kabul Yanıtı Gönderildi";
                             aciklama = "";
                             break;
                         case "ACCEPT - FAILED":
-                            gec = "Kabul Yanıtı İletilemedi";
+                            durum = "Kabul Yanıtı İletilemedi";
                             aciklama = "KABUL yanıtı tekrar gönderilmeli";
                             break;
                         case "REJECT - PROCESSING":
-                            gec = "Red Yanıtı Gönderimi Başladı";
+                            durum = "Red Yanıtı Gönderimi Başladı";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "REJECT - WAIT_GIB_RESPONSE":
-                            gec = "Red Yanıtı Gönderimi Devam Ediyor";
+                            durum = "Red Yanıtı Gönderimi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "REJECT - WAIT_SYSTEM_RESPONSE":
-                            gec = "Red Yanıtı Gönderimi Devam Ediyor";
+                            durum = "Red Yanıtı Gönderimi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "REJECT - SUCCEED":
-                            gec = "Red Yanıtı Gönderildi";
+                            durum = "Red Yanıtı Gönderildi";
                             aciklama = "";
                             break;
                         case "REJECT - FAILED":
-                            gec = "Red Yanıtı İletilemedi";
+                            durum = "Red Yanıtı İletilemedi";
                             aciklama = "RED yanıtı tekrar gönderilmeli";
                             break;
                         case "UNKNOWN - UNKNOWN":
-                            gec = "Cevap Bekliyor";
+                            durum = "Cevap Bekliyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "PACKAGE - PROCESSING":
-                            gec = "Zarflama Yapılıyor";
+                            durum = "Zarflama Yapılıyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "PACKAGE - FAIL":
-                            gec = "Zarflamada Hata Oluştu";
+                            durum = "Zarflamada Hata Oluştu";
                             aciklama = "iptal ve yeniden gönderim işlemi yapılmalıdır";
                             break;
                         case "SEND - PROCESSING":
-                            gec = "Gönderim İşlemi Devam Ediyor";
+                            durum = "Gönderim İşlemi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "SEND - WAIT_GIB_RESPONSE":
-                            gec = "Gönderim İşlemi Devam Ediyor";
+                            durum = "Gönderim İşlemi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "SEND - WAIT_SYSTEM_RESPONSE":
-                            gec = "Gönderim İşlemi Devam Ediyor";
+                            durum = "Gönderim İşlemi Devam Ediyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "SEND - FAILED":
-                            gec = "Gönderim Hatası";
+                            durum = "Gönderim Hatası";
                             aciklama = "Fatura düzeltilip aynı fatura no ile tekrar gönderilmelidir";
                             break;
                         case "SEND - SUCCEED":
-                            gec = "E-Posta Gönderildi";
+                            durum = "E-Posta Gönderildi";
                             aciklama = "Fatura alıcısı tarafından alındı.\r\n                                Temel fatura için bu durum son durumdur.E-Arşiv faturada posta adresi verildi ise, \r\n                                E-posta gönderildi anlamındadır, ancak alıcısına ulaştığı anlamına gelmemektedir.";
                             break;
                         case "SEND - WAIT_APPLICATION_RESPONSE":
-                            gec = "Alıcıdan Yanıt Bekleniyor";
+                            durum = "Alıcıdan Yanıt Bekleniyor";
                             aciklama = "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir";
                             break;
                         case "ACCEPTED - SUCCEED":
-                            gec = "Kabul Edildi";
+                            durum = "Kabul Edildi";
                             aciklama = "ERP de kabul onayı verilebilir";
                             break;
                         case "REJECTED - SUCCEED":
-                            gec = "Red Edildi";
+                            durum = "Red Edildi";
                             aciklama = "ERP de kabul onayı verilebilir";
                             break;
                         case "CANCELLED - SUCCEED":
-                            gec = "İptal Edildi";
+                            durum = "İptal Edildi";
                             aciklama = "";
                             break;
                         default:
@@ -381,7 +381,7 @@ namespace BrideBex.Services
                         getinvoiceresult[i].ID,
                         getinvoiceresult[i].UUID,
                         Direction.Contains("IN") ? getinvoiceresult[i].HEADER.SUPPLIER : getinvoiceresult[i].HEADER.CUSTOMER,
-                        gec, aciklama,
+                        durum, aciklama,
                         Direction.Contains("IN") ? getinvoiceresult[i].HEADER.FROM.Replace("urn:mail:", "") : getinvoiceresult[i].HEADER.TO.Replace("urn:mail:", ""),
                         getinvoiceresult[i].HEADER.ISSUE_DATE,
                         getinvoiceresult[i].HEADER.CDATE,
@@ -459,7 +459,7 @@ namespace BrideBex.Services
                 var result = this.Measure<GetInvoiceRequest, INVOICE[]>(UserInformation._service.GetInvoice, getinvoice);
                 var getinvoiceresult = (INVOICE[])result[0];
 
-                Dictionary<string, (string gec, string aciklama)> dichas = new Dictionary<string, (string gec, string aciklama)>
+                Dictionary<string, (string durum, string aciklama)> durumMetinleri = new Dictionary<string, (string durum, string aciklama)>
                 {
                     {"RECEIVE - WAIT_SYSTEM_RESPONSE", ("Kabul/Red Yanıtı Bekliyor", "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir")},
                     {"RECEIVE - SUCCEED", ("Kabul Edildi", "ERP'ye alınabilir")},
@@ -512,7 +512,7 @@ namespace BrideBex.Services
                 {
                     // TryGetValue throws ArgumentNullException on a null STATUS; that reaches the
                     // general catch and fails the whole list.
-                    if (!dichas.TryGetValue(item.HEADER.STATUS, out var statusDetails))
+                    if (!durumMetinleri.TryGetValue(item.HEADER.STATUS, out var statusDetails))
                     {
                         statusDetails = ("Cevap Bekliyor", "Son fatura durumu gelene dek bir şey yapılmaz, sorgulamaya devam edilir");
                     }
@@ -521,7 +521,7 @@ namespace BrideBex.Services
                         item.ID,
                         item.UUID,
                         Direction.Contains("IN") ? item.HEADER.SUPPLIER : item.HEADER.CUSTOMER,
-                        statusDetails.gec,
+                        statusDetails.durum,
                         statusDetails.aciklama,
                         Direction.Contains("IN") ? item.HEADER.FROM.Replace("urn:mail:", "") : item.HEADER.TO.Replace("urn:mail:", ""),
                         item.HEADER.ISSUE_DATE,
@@ -1049,7 +1049,7 @@ namespace BrideBex.Services
         /// </summary>
         public string GetBalance()
         {
-            string kullanilanAdet = "";
+            string kalanKontor = "";
 
             try
             {
@@ -1060,7 +1060,7 @@ namespace BrideBex.Services
 
                 CheckCounterResponse balanceResult = UserInformation._service.CheckCounter(checkCounterRequest);
 
-                kullanilanAdet = balanceResult.COUNTER_LEFT.ToString();
+                kalanKontor = balanceResult.COUNTER_LEFT.ToString();
             }
 
             catch (FaultException<REQUEST_ERRORType> e)
@@ -1073,7 +1073,7 @@ namespace BrideBex.Services
             {
             }
 
-            return kullanilanAdet;
+            return kalanKontor;
         }
 
         /// <summary>

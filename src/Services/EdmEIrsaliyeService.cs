@@ -555,7 +555,7 @@ namespace BrideBex.Services
                 despatchRequest.RECEIVER = new SendDespatchRequestRECEIVER() { vkn = ((IdentifierType)despatch.DeliveryCustomerParty.Party.PartyIdentification.Where(t => ((IdentifierType)t.ID).schemeID == "VKN" || ((IdentifierType)t.ID).schemeID == "TCKN").First().ID).Value, alias = "urn:mail:" + MailTo };
 
 
-                var invoices = new List<DESPATCH>();
+                var despatches = new List<DESPATCH>();
                 var despatchSend = new DESPATCH();
                 // These values are copied into the result before sending, so they are present even
                 // when the send later fails.
@@ -581,8 +581,8 @@ namespace BrideBex.Services
                 var bytes = Encoding.UTF8.GetBytes(xml);
                 despatchSend.CONTENT = new base64Binary { Value = bytes };
 
-                invoices.Add(despatchSend);
-                despatchRequest.DESPATCH = invoices.ToArray();
+                despatches.Add(despatchSend);
+                despatchRequest.DESPATCH = despatches.ToArray();
 
                 var despatchResponse = _service.SendDespatch(despatchRequest);
 
