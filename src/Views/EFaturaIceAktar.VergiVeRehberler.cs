@@ -149,32 +149,32 @@ namespace BrideBex.Views
         {
             if (Convert.ToString(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, colTutar)).Length > 0)
             {
-                decimal IndirimTutari = Convert.ToDecimal(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, colTutar));
-                if (IndirimTutari > 0)
+                decimal IndirimliTutar = Convert.ToDecimal(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, colTutar));
+                if (IndirimliTutar > 0)
                 {
                     // Percentage discounts compound, each applied to what the previous one left.
                     // Example: 100 with 10% then 5% gives 90, then 85.5, not 85. The first four
                     // round to three decimals, the fifth and sixth to six.
-                    IndirimTutari = Math.Round(IndirimTutari * (1M - GetVal(colIskonto1) / 100M), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari * (1M - GetVal(colIskonto2) / 100M), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari * (1M - GetVal(colIskonto3) / 100M), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari * (1M - GetVal(colIskonto4) / 100M), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari * (1M - GetVal(colIskonto5) / 100M), 6);
-                    IndirimTutari = Math.Round(IndirimTutari * (1M - GetVal(colIskonto6) / 100M), 6);
+                    IndirimliTutar = Math.Round(IndirimliTutar * (1M - GetVal(colIskonto1) / 100M), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar * (1M - GetVal(colIskonto2) / 100M), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar * (1M - GetVal(colIskonto3) / 100M), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar * (1M - GetVal(colIskonto4) / 100M), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar * (1M - GetVal(colIskonto5) / 100M), 6);
+                    IndirimliTutar = Math.Round(IndirimliTutar * (1M - GetVal(colIskonto6) / 100M), 6);
                     // Fixed-amount discounts are subtracted only after all six percentages.
                     // Continuing the example, an amount of 5 leaves 80.5.
-                    IndirimTutari = Math.Round(IndirimTutari - GetVal(colIskontoTutar1), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari - GetVal(colIskontoTutar2), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari - GetVal(colIskontoTutar3), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari - GetVal(colIskontoTutar4), Convert.ToInt32(2) + 1);
-                    IndirimTutari = Math.Round(IndirimTutari - GetVal(colIskontoTutar5), 6);
-                    IndirimTutari = Math.Round(IndirimTutari - GetVal(colIskontoTutar6), 6);
+                    IndirimliTutar = Math.Round(IndirimliTutar - GetVal(colIskontoTutar1), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar - GetVal(colIskontoTutar2), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar - GetVal(colIskontoTutar3), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar - GetVal(colIskontoTutar4), 3);
+                    IndirimliTutar = Math.Round(IndirimliTutar - GetVal(colIskontoTutar5), 6);
+                    IndirimliTutar = Math.Round(IndirimliTutar - GetVal(colIskontoTutar6), 6);
                 }
                 // The discount column holds the difference from the gross amount, 100 - 80.5 =
                 // 19.5 in the example. When the amount is zero or negative, no discount is applied
                 // and the discounted amount equals the amount.
-                gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colIndirimTutari, Convert.ToDecimal(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, colTutar)) - IndirimTutari);
-                gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colIndirimliTutar, IndirimTutari);
+                gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colIndirimTutari, Convert.ToDecimal(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, colTutar)) - IndirimliTutar);
+                gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colIndirimliTutar, IndirimliTutar);
             }
         }
 
@@ -267,7 +267,7 @@ namespace BrideBex.Views
                 // rows.
                 Fatura(Xml);
                 decimal _toplam = 0;
-                decimal _iskontoluToplam = 0;
+                decimal _toplamIskonto = 0;
                 decimal _genelToplam = 0;
                 decimal _toptankdv = 0;
                 decimal _toptanOtv = 0;
@@ -294,7 +294,7 @@ namespace BrideBex.Views
                     // Each line is rounded to two decimals before being added, so the totals equal
                     // the sum of the displayed line values.
                     _toplam += Math.Round(Convert.ToDecimal(gvKalemler.GetRowCellValue(i, colTutar)), 2);
-                    _iskontoluToplam += Math.Round(Convert.ToDecimal(gvKalemler.GetRowCellValue(i, colIndirimTutari)), 2);
+                    _toplamIskonto += Math.Round(Convert.ToDecimal(gvKalemler.GetRowCellValue(i, colIndirimTutari)), 2);
                     _toptankdv += Math.Round(Convert.ToDecimal(gvKalemler.GetRowCellValue(i, colKdvTutari)), 2);
                     _toptanOtv += Math.Round(Convert.ToDecimal(gvKalemler.GetRowCellValue(i, colOtvTutari)), 2);
                     _toptanOiv += Math.Round(Convert.ToDecimal(gvKalemler.GetRowCellValue(i, colOivTutari)), 2);
@@ -302,7 +302,7 @@ namespace BrideBex.Views
                 }
 
                 txtToplam.Text = _toplam.ToString();
-                txtToplamIskonto.Text = _iskontoluToplam.ToString();
+                txtToplamIskonto.Text = _toplamIskonto.ToString();
                 txtHesaplananKdv.Text = _toptankdv.ToString();
                 txtTevkifatTutari.Text = "0,00";
                 txtOTVTutari.Text = _toptanOtv.ToString();
