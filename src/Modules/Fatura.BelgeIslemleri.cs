@@ -118,10 +118,10 @@ namespace BrideBex.Modules
         }
 
         /// <summary>
-        /// The passed XLST is replaced by the stylesheet embedded in the document; when none is
+        /// The passed XSLT is replaced by the stylesheet embedded in the document; when none is
         /// found the passed one is used.
         /// </summary>
-        private string Pdf(string BelgeTipi, string XLST, string XML)
+        private string Pdf(string BelgeTipi, string XSLT, string XML)
         {
             var sonuc = "";
             var strHata = "";
@@ -136,7 +136,7 @@ namespace BrideBex.Modules
                     // For despatch notes the stylesheet is taken from the first reference that has
                     // an attachment, trying only the first two references; fewer than two when the
                     // first has none throws.
-                    XLST = Encoding.UTF8.GetString(tr.AdditionalDocumentReference[0].Attachment != null ? tr.AdditionalDocumentReference[0].Attachment.EmbeddedDocumentBinaryObject.Value : tr.AdditionalDocumentReference[1].Attachment.EmbeddedDocumentBinaryObject.Value);
+                    XSLT = Encoding.UTF8.GetString(tr.AdditionalDocumentReference[0].Attachment != null ? tr.AdditionalDocumentReference[0].Attachment.EmbeddedDocumentBinaryObject.Value : tr.AdditionalDocumentReference[1].Attachment.EmbeddedDocumentBinaryObject.Value);
                 }
                 else
                 {
@@ -144,11 +144,11 @@ namespace BrideBex.Modules
                     for (int i = 0; i < fatura.AdditionalDocumentReference.Count(); i++)
                     {
                         // With several XSLT references, the last one wins.
-                        if (fatura.AdditionalDocumentReference?[i].DocumentType?.Value == "XSLT") XLST = System.Text.Encoding.UTF8.GetString(fatura.AdditionalDocumentReference[i].Attachment.EmbeddedDocumentBinaryObject.Value).Trim();
+                        if (fatura.AdditionalDocumentReference?[i].DocumentType?.Value == "XSLT") XSLT = System.Text.Encoding.UTF8.GetString(fatura.AdditionalDocumentReference[i].Attachment.EmbeddedDocumentBinaryObject.Value).Trim();
                     }
                 }
 
-                sonuc = Transform(XML, XLST, out strHata);
+                sonuc = Transform(XML, XSLT, out strHata);
                 // Transform errors are shown, and the empty result is still returned.
                 if (strHata != "") MessageBox.Show(strHata);
 
@@ -352,8 +352,8 @@ namespace BrideBex.Modules
                             FaturaKontrol = Controllers.HelperTools.FaturaKontrol(invoice, Sorgu);
                             if (FaturaKontrol == "")
                             {
-                                InvoiceType ınvoiceUBL = Controllers.HelperTools.CreateInvoiceUBL(invoice);
-                                response = service.InvoiceSend(ınvoiceUBL, invoice.Gonderici.Mail, invoice.Alici.Mail);
+                                InvoiceType invoiceUBL = Controllers.HelperTools.CreateInvoiceUBL(invoice);
+                                response = service.InvoiceSend(invoiceUBL, invoice.Gonderici.Mail, invoice.Alici.Mail);
                             }
                             else response.sendInvoiceEnter = response.sendInvoiceEnter = "Belge Kontrol Başarısız";
                         }
@@ -585,8 +585,8 @@ namespace BrideBex.Modules
                 {
                     // The provider content is taken as UTF-8 XML; a null Content throws here and
                     // is logged.
-                    var contect = Encoding.UTF8.GetString(fileResult.Content);
-                    Views.EFaturaIceAktar iceAktar = new Views.EFaturaIceAktar(Baglanti, Sorgu, Sirket, Yetki, contect, gvFatura.GetRowCellValue(gvFatura.FocusedRowHandle, colMail).ToString());
+                    var content = Encoding.UTF8.GetString(fileResult.Content);
+                    Views.EFaturaIceAktar iceAktar = new Views.EFaturaIceAktar(Baglanti, Sorgu, Sirket, Yetki, content, gvFatura.GetRowCellValue(gvFatura.FocusedRowHandle, colMail).ToString());
                     DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings settings = new DevExpress.XtraBars.Docking2010.Views.Tabbed.DocumentSettings();
                     settings.Caption = "E-Fatura İçe Aktar";
                     DevExpress.Utils.Base.BasePropertiesProvider.Attach(iceAktar, settings);

@@ -602,8 +602,8 @@ namespace BrideBex.Modules
                     {
                         string BelgeNo = gvFatura.GetRowCellValue(satir, "FaturaNo").ToString();
                         string ETTN = gvFatura.GetRowCellValue(satir, "ETTN").ToString();
-                        int ilk = service.InvoiceCancel(BelgeNo);
-                        if (ilk > 0)
+                        int iptalSonucu = service.InvoiceCancel(BelgeNo);
+                        if (iptalSonucu > 0)
                         {
                             FaturaIptal(BelgeNo, ETTN);
                             FrmTamam frmTamam = new FrmTamam("Fatura İptal Edildi.");

@@ -154,7 +154,7 @@ namespace BrideBex.Views
         /// </summary>
         List<string> SayacGetir(SayacTipi Sayac, string Yil)
         {
-            List<string> FaturaNo = new List<string>();
+            List<string> Seriler = new List<string>();
 
 
             try
@@ -185,7 +185,7 @@ namespace BrideBex.Views
                     {
                         while (dr.Read())
                         {
-                            FaturaNo.Add(dr["Seri"].ToString());
+                            Seriler.Add(dr["Seri"].ToString());
                         }
 
                         dr.Close();
@@ -197,7 +197,7 @@ namespace BrideBex.Views
                 YKHata.Kaydet(Sorgu, DateTime.Now.ToString(), this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Application.ProductVersion, l.Message, l.ToString());
             }
 
-            return FaturaNo;
+            return Seriler;
         }
 
         #endregion

@@ -241,8 +241,8 @@ namespace BrideBex.Views
                         // matching tab is refreshed.
                         if (document.Caption == "Gelen Fatura")
                         {
-                            if (document.Control.Controls.Find("btnSorgula", true).FirstOrDefault() is DevExpress.XtraEditors.SimpleButton lookUpEdit)
-                                lookUpEdit?.PerformClick();
+                            if (document.Control.Controls.Find("btnSorgula", true).FirstOrDefault() is DevExpress.XtraEditors.SimpleButton sorgulaButonu)
+                                sorgulaButonu?.PerformClick();
                             break;
                         }
                     }

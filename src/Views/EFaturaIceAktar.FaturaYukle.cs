@@ -41,8 +41,8 @@ namespace BrideBex.Views
                 // from a person, and the family name is shown instead.
                 txtCariIsim.Text = ublinvoice.AccountingSupplierParty.Party.PartyName != null ? ublinvoice.AccountingSupplierParty.Party.PartyName.Name.Value.ToString() : ublinvoice.AccountingSupplierParty.Party.Person.FamilyName.Value.ToString();
                 string[] schemesIDs = new string[] { "VKN", "TCKN" };
-                PartyIdentificationType[] VknTckm = ublinvoice.AccountingSupplierParty.Party.PartyIdentification;
-                foreach (PartyIdentificationType x in VknTckm)
+                PartyIdentificationType[] VknTckn = ublinvoice.AccountingSupplierParty.Party.PartyIdentification;
+                foreach (PartyIdentificationType x in VknTckn)
                 {
                     // The first identification whose scheme is VKN or TCKN wins, compared
                     // case-insensitively. If none matches, the tax number box keeps its previous

@@ -38,11 +38,11 @@ namespace BrideBex.Views
                     if (string.IsNullOrWhiteSpace(stokKod))
                         stokKod = Convert.ToString(gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, "Barkod"));
                     Sorgu.Parameters.AddWithValue("@StokKod", stokKod);
-                    using (DataTable dtGrup = new DataTable())
+                    using (DataTable dtBirim = new DataTable())
                     {
-                        SqlDataAdapter daGrup = new SqlDataAdapter(Sorgu);
-                        daGrup.Fill(dtGrup);
-                        foreach (DataRow row in dtGrup.Rows)
+                        SqlDataAdapter daBirim = new SqlDataAdapter(Sorgu);
+                        daBirim.Fill(dtBirim);
+                        foreach (DataRow row in dtBirim.Rows)
                         {
                             rpsBirim.Items.Add(row["BirimKodu"].ToString());
                         }
