@@ -51,8 +51,8 @@ namespace BrideBex
             try
             {
                 DevExpress.XtraSplashScreen.SplashScreenManager.ShowDefaultWaitForm(
-                string.Format("{0}", "Lütfen Bekleyiniz!!"),
-                string.Format("{0}", "Parametreler Yükleniyor..."));
+                "Lütfen Bekleyiniz!!",
+                "Parametreler Yükleniyor...");
 
                 UserControl childFormUser = null;
                 string Caption = "";

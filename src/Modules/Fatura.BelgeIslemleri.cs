@@ -355,7 +355,7 @@ namespace BrideBex.Modules
                                 InvoiceType invoiceUBL = Controllers.HelperTools.CreateInvoiceUBL(invoice);
                                 response = service.InvoiceSend(invoiceUBL, invoice.Gonderici.Mail, invoice.Alici.Mail);
                             }
-                            else response.sendInvoiceEnter = response.sendInvoiceEnter = "Belge Kontrol Başarısız";
+                            else response.sendInvoiceEnter = "Belge Kontrol Başarısız";
                         }
                         else if (faturaTur == FaturaTur.İrsaliyeTaslak)
                         {

@@ -722,9 +722,9 @@ namespace BrideBex.Modules
                             @" Update CariHareketleri Set Silindi = 0 where FisNo = @FaturaNo and Tip = @FaturaTuru" +
                             @" Update StokHareketleri Set Islenmis = 1 where BelgeNo = @FaturaNo and Tip = @FaturaTuru";
 
-                    Sorgu.Parameters.AddWithValue("@FaturaTuru", Convert.ToString(FaturaTuru[z]));
-                    Sorgu.Parameters.AddWithValue("@FaturaTipi", Convert.ToString(FaturaTipi[z]));
-                    Sorgu.Parameters.AddWithValue("@FaturaNo", Convert.ToString(FaturaNoList[z]));
+                    Sorgu.Parameters.AddWithValue("@FaturaTuru", FaturaTuru[z]);
+                    Sorgu.Parameters.AddWithValue("@FaturaTipi", FaturaTipi[z]);
+                    Sorgu.Parameters.AddWithValue("@FaturaNo", FaturaNoList[z]);
                     Sorgu.ExecuteNonQuery();
                 }
             }

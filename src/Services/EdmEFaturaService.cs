@@ -147,7 +147,7 @@ namespace BrideBex.Services
                     UserInformation._requestHeader.SESSION_ID = process.SESSION_ID;
 
                     loginParameter.sessionID = process.SESSION_ID;
-                    loginParameter.actionDate = DateTime.Now.ToShortDateString().ToString();
+                    loginParameter.actionDate = DateTime.Now.ToShortDateString();
                     loginParameter.applicationName = login.REQUEST_HEADER.APPLICATION_NAME;
                     loginParameter.channelName = login.REQUEST_HEADER.CHANNEL_NAME;
                     loginParameter.compressed = login.REQUEST_HEADER.COMPRESSED;
@@ -1164,9 +1164,7 @@ namespace BrideBex.Services
             System.Xml.Serialization.XmlSerializer xmlSerializer = new System.Xml.Serialization.XmlSerializer(typeof(REQUEST_ERRORType));
             StringWriter sw = new StringWriter();
             xmlSerializer.Serialize(sw, Object);
-            string res = sw.ToString();
-
-            return res;
+            return sw.ToString();
         }
 
     }

@@ -478,7 +478,7 @@ namespace BrideBex.Views
                 {
                     // The whole file is read into memory and saved as the template content.
                     txtXSLTAdi.Tag = File.ReadAllText(Dosya.FileName);
-                    txtXSLTAdi.Text = Dosya.SafeFileName.ToString();
+                    txtXSLTAdi.Text = Dosya.SafeFileName;
                 }
             }
             catch (Exception l)

@@ -428,7 +428,7 @@ namespace BrideBex.Views
             gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colKdvliBirimFiyat, Fiyat * (1 + Kdv / 100));
             //Satır Tutarı Kdv Eklendiyse
             gvKalemler.SetRowCellValue(gvKalemler.FocusedRowHandle, colKdvliTutar,
-            Convert.ToDecimal(Math.Round(IndTutar * (1 + Kdv / 100), Convert.ToInt32(stokParametre.OndalikFiyat))));
+            Math.Round(IndTutar * (1 + Kdv / 100), Convert.ToInt32(stokParametre.OndalikFiyat)));
             // The VAT amount is not rounded, while the VAT-inclusive total above is. For example,
             // a discounted amount of 200.005 at 20% gives a total of 240.01 but a VAT amount of
             // 40.001.

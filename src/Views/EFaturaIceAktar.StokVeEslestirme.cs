@@ -58,7 +58,7 @@ namespace BrideBex.Views
                             // Formatting as yyyy-MM-dd and parsing back drops the time part, so
                             // only the document date is stored. For example, 2024-03-05 14:30
                             // becomes 2024-03-05 00:00.
-                            Sorgu.Parameters.AddWithValue("@IslemTarihi", Convert.ToDateTime(Convert.ToDateTime(Convert.ToDateTime(txtBelgeTarihi.Text).ToString("yyyy-MM-dd"))));
+                            Sorgu.Parameters.AddWithValue("@IslemTarihi", Convert.ToDateTime(Convert.ToDateTime(txtBelgeTarihi.Text).ToString("yyyy-MM-dd")));
                             Sorgu.Parameters.AddWithValue("@BelgeNo", txtBelgeNo.Text);
                             Sorgu.Parameters.AddWithValue("@BelgeTipi", "");
                             if (Yetki.Lisans.Depo == true)

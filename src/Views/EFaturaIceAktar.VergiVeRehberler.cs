@@ -183,8 +183,7 @@ namespace BrideBex.Views
             var x = gvKalemler.GetRowCellValue(gvKalemler.FocusedRowHandle, col);
             // A missing discount cell counts as zero, so unused discount columns leave the amount
             // unchanged.
-            decimal _out = (x == null || x is DBNull) ? 0 : Convert.ToDecimal(x);
-            return _out;
+            return (x == null || x is DBNull) ? 0 : Convert.ToDecimal(x);
         }
 
         private Stream GenerateStreamFromString(string p)
