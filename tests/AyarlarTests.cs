@@ -17,7 +17,7 @@ using Xunit;
 
 namespace BrideBex.Tests
 {
-    /// <summary>Settings, GİB counters, company information, the taxpayer lookup and the saved layout (jobs 25–29).</summary>
+    /// <summary>Settings, GİB counters, company information, the taxpayer lookup and the saved layout.</summary>
     public class AyarlarTests
     {
         static readonly Random Rastgele = new Random();
@@ -56,7 +56,7 @@ namespace BrideBex.Tests
 
         static IEnumerable<Control> Tumu(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Tumu(x)));
 
-        // ---- job 28: e-Dönüşüm parameters ----
+        // ---- e-Dönüşüm parameters ----
 
         [Fact]
         public void Genel_ayarlar_kaydedilir_acilista_okunur_ve_sonraki_giriste_kullanilir()
@@ -91,7 +91,7 @@ namespace BrideBex.Tests
             finally { kaydet("edmtest", "edm123", false); }
         }
 
-        // ---- job 29: GİB counters ----
+        // ---- GİB counters ----
 
         const string Harfler = "ABCDEFGHJKLMNOPRSTUVYZ0123456789";
         static int seriSayaci = Rastgele.Next(1024);
@@ -228,7 +228,7 @@ namespace BrideBex.Tests
             });
         }
 
-        // ---- job 26: company information ----
+        // ---- company information ----
 
         /// <summary>Answers the district picker: filters the list to the name and presses Seç (other dialogs get OK).</summary>
         static Func<Form, DialogResult> IlceSec(string ilce, Action once = null) => f =>
@@ -300,7 +300,7 @@ namespace BrideBex.Tests
             });
         }
 
-        // ---- job 27: taxpayer lookup (EDM) ----
+        // ---- taxpayer lookup (EDM) ----
 
         [Fact]
         public void Vergi_no_ile_mukellef_unvani_ve_gb_etiketleri_gelir()
@@ -335,7 +335,7 @@ namespace BrideBex.Tests
             });
         }
 
-        // ---- job 25: layout per user ----
+        // ---- layout per user ----
 
         [Theory]
         [InlineData("btnGelenIptaller", "gvFatura")]

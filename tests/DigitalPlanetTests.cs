@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BrideBex.Tests
 {
-    /// <summary>The jobs with DigitalPlanet as the user's integrator (saved parameter Entegrator; EDM is put back after).</summary>
+    /// <summary>The screens with DigitalPlanet as the user's integrator (saved parameter Entegrator; EDM is put back after).</summary>
     public class DigitalPlanetTests
     {
         static void Parametre(string ad, string deger) =>

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace BrideBex.Tests
 {
-    /// <summary>The drafts: list, series, preview and send of invoices, waybills and receipts (jobs 2–4, 6–8).</summary>
+    /// <summary>The drafts: list, series, preview and send of invoices, waybills and receipts.</summary>
     public class TaslakTests
     {
         static object Sql(string sql, params object[] adDeger)
