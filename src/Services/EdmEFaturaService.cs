@@ -603,7 +603,7 @@ namespace BrideBex.Services
                            }
                     };
                 }
-                SendInvoiceResponseWithServerSignResponse sendInvoiceToEdmResult = UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponse);
+                UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponse);
 
             }
 
@@ -717,7 +717,7 @@ namespace BrideBex.Services
                             new INVOICE(){ID=ID}
                            }
                 };
-                SendInvoiceResponseWithServerSignResponse sendInvoiceToEdmResult = UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsekabul);
+                UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsekabul);
 
             }
 
@@ -754,7 +754,7 @@ namespace BrideBex.Services
                             new INVOICE(){ID=ID}
                            }
                 };
-                SendInvoiceResponseWithServerSignResponse sendInvoiceToEdmResult = UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsered);
+                UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsered);
 
             }
 
@@ -796,7 +796,7 @@ namespace BrideBex.Services
                     }
                 };
 
-                ArchiveInvoiceResponse sendInvoiceToEdmResult = UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
+                UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
 
             }
 
@@ -837,7 +837,7 @@ namespace BrideBex.Services
                     }
                 };
 
-                ArchiveInvoiceResponse sendInvoiceToEdmResult = UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
+                UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
 
             }
 
