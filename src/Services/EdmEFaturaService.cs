@@ -567,58 +567,41 @@ namespace BrideBex.Services
 
         /// <summary>
         /// Sends an accept or reject answer signed on the server. A DESCRIPTION is attached only
-        /// when Status is "RED". Every error is rethrown to the caller, so a normal return means
+        /// when Status is "RED". Every error reaches the caller, so a normal return means
         /// the answer was delivered.
         /// </summary>
         public void InvoiceResponse(string Status, string ID, string Aciklama)
         {
-            try
+            SendInvoiceResponseWithServerSignRequest sendinvoiceresponse;
+            if (Status == "RED")
             {
-                SendInvoiceResponseWithServerSignRequest sendinvoiceresponse;
-                if (Status == "RED")
+                sendinvoiceresponse = new SendInvoiceResponseWithServerSignRequest()
                 {
-                    sendinvoiceresponse = new SendInvoiceResponseWithServerSignRequest()
-                    {
-                        REQUEST_HEADER = UserInformation._requestHeader,
-                        STATUS = Status,
-                        INVOICE = new INVOICE[]
-                               {
-                            new INVOICE(){ID=ID}
-                               }
-                    };
-
-                    sendinvoiceresponse.DESCRIPTION = new string[] { Aciklama };
-
-                }
-                else
-                {
-                    sendinvoiceresponse = new SendInvoiceResponseWithServerSignRequest()
-                    {
-                        REQUEST_HEADER = UserInformation._requestHeader,
-                        STATUS = Status,
-                        INVOICE = new INVOICE[]
+                    REQUEST_HEADER = UserInformation._requestHeader,
+                    STATUS = Status,
+                    INVOICE = new INVOICE[]
                            {
-
-                            new INVOICE(){ID=ID}
+                        new INVOICE(){ID=ID}
                            }
-                    };
-                }
-                UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponse);
+                };
+
+                sendinvoiceresponse.DESCRIPTION = new string[] { Aciklama };
 
             }
+            else
+            {
+                sendinvoiceresponse = new SendInvoiceResponseWithServerSignRequest()
+                {
+                    REQUEST_HEADER = UserInformation._requestHeader,
+                    STATUS = Status,
+                    INVOICE = new INVOICE[]
+                       {
 
-            catch (FaultException<REQUEST_ERRORType> e)
-            {
-                throw;
+                        new INVOICE(){ID=ID}
+                       }
+                };
             }
-            catch (FaultException e)
-            {
-                throw;
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
+            UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponse);
         }
 
        
@@ -702,157 +685,87 @@ namespace BrideBex.Services
         }
 
         /// <summary>
-        /// Sends a KABUL answer for one invoice. Errors are rethrown to the caller.
+        /// Sends a KABUL answer for one invoice. Errors reach the caller.
         /// </summary>
         public void SendInvoiceResponseWithServerSign_KABUL(string ID)
         {
-            try
+            SendInvoiceResponseWithServerSignRequest sendinvoiceresponsekabul = new SendInvoiceResponseWithServerSignRequest()
             {
-                SendInvoiceResponseWithServerSignRequest sendinvoiceresponsekabul = new SendInvoiceResponseWithServerSignRequest()
-                {
-                    REQUEST_HEADER = UserInformation._requestHeader,
-                    STATUS = "KABUL",
-                    INVOICE = new INVOICE[]
-                           {
-                            new INVOICE(){ID=ID}
-                           }
-                };
-                UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsekabul);
-
-            }
-
-            catch (FaultException<REQUEST_ERRORType> e)
-            {
-                var xmlSerializeObject = this.xmlSerializeObject(e.Detail);
-                throw;
-            }
-            catch (FaultException e)
-            {
-                throw;
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
+                REQUEST_HEADER = UserInformation._requestHeader,
+                STATUS = "KABUL",
+                INVOICE = new INVOICE[]
+                       {
+                        new INVOICE(){ID=ID}
+                       }
+            };
+            UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsekabul);
         }
         /// <summary>
-        /// Sends a RED answer with the given explanation. Errors are rethrown just as in the KABUL
+        /// Sends a RED answer with the given explanation. Errors reach the caller just as in the KABUL
         /// answer.
         /// </summary>
         public void SendInvoiceResponseWithServerSign_RED(string ID, string Aciklama)
         {
-            try
+            SendInvoiceResponseWithServerSignRequest sendinvoiceresponsered = new SendInvoiceResponseWithServerSignRequest()
             {
-                SendInvoiceResponseWithServerSignRequest sendinvoiceresponsered = new SendInvoiceResponseWithServerSignRequest()
-                {
-                    REQUEST_HEADER = UserInformation._requestHeader,
-                    DESCRIPTION = new string[] { Aciklama },
-                    STATUS = "RED",
-                    INVOICE = new INVOICE[]
-                           {
+                REQUEST_HEADER = UserInformation._requestHeader,
+                DESCRIPTION = new string[] { Aciklama },
+                STATUS = "RED",
+                INVOICE = new INVOICE[]
+                       {
 
-                            new INVOICE(){ID=ID}
-                           }
-                };
-                UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsered);
-
-            }
-
-            catch (FaultException<REQUEST_ERRORType> e)
-            {
-                var xmlSerializeObject = this.xmlSerializeObject(e.Detail);
-                throw;
-            }
-            catch (FaultException e)
-            {
-                throw;
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
+                        new INVOICE(){ID=ID}
+                       }
+            };
+            UserInformation._service.SendInvoiceResponseWithServerSign(sendinvoiceresponsered);
         }
 
         /// <summary>
-        /// Marks one invoice as archived; failures are rethrown to the caller.
+        /// Marks one invoice as archived; failures reach the caller.
         /// </summary>
         public void Arsivle(string ID)
         {
-            try
+            ArchiveInvoiceRequest archiveinvoicerequest = new ArchiveInvoiceRequest()
             {
-                ArchiveInvoiceRequest archiveinvoicerequest = new ArchiveInvoiceRequest()
+                REQUEST_HEADER = UserInformation._requestHeader,
+                ARCHIVE = new ArchiveInvoiceRequestARCHIVE()
                 {
-                    REQUEST_HEADER = UserInformation._requestHeader,
-                    ARCHIVE = new ArchiveInvoiceRequestARCHIVE()
-                    {
-                        valueSpecified = true,
-                        value = ArchiveInvoiceRequestARCHIVEValue.ARCHIVE,
-                        INVOICE = new INVOICE[]
-                         {
+                    valueSpecified = true,
+                    value = ArchiveInvoiceRequestARCHIVEValue.ARCHIVE,
+                    INVOICE = new INVOICE[]
+                     {
 
-                            new INVOICE(){ID=ID}
+                        new INVOICE(){ID=ID}
 
-                         }
-                    }
-                };
+                     }
+                }
+            };
 
-                UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
-
-            }
-
-            catch (FaultException<REQUEST_ERRORType> e)
-            {
-                throw;
-            }
-            catch (FaultException e)
-            {
-                throw;
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
+            UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
         }
 
         /// <summary>
-        /// Takes one invoice back out of the archive; failures are rethrown to the caller.
+        /// Takes one invoice back out of the archive; failures reach the caller.
         /// </summary>
         public void ArsivdenAl(string ID)
         {
-            try
+            ArchiveInvoiceRequest archiveinvoicerequest = new ArchiveInvoiceRequest()
             {
-                ArchiveInvoiceRequest archiveinvoicerequest = new ArchiveInvoiceRequest()
+                REQUEST_HEADER = UserInformation._requestHeader,
+                ARCHIVE = new ArchiveInvoiceRequestARCHIVE()
                 {
-                    REQUEST_HEADER = UserInformation._requestHeader,
-                    ARCHIVE = new ArchiveInvoiceRequestARCHIVE()
-                    {
-                        valueSpecified = true,
-                        value = ArchiveInvoiceRequestARCHIVEValue.DEARCHIVE,
-                        INVOICE = new INVOICE[]
-                         {
+                    valueSpecified = true,
+                    value = ArchiveInvoiceRequestARCHIVEValue.DEARCHIVE,
+                    INVOICE = new INVOICE[]
+                     {
 
-                            new INVOICE(){ID=ID}
+                        new INVOICE(){ID=ID}
 
-                         }
-                    }
-                };
+                     }
+                }
+            };
 
-                UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
-
-            }
-
-            catch (FaultException<REQUEST_ERRORType> e)
-            {
-                throw;
-            }
-            catch (FaultException e)
-            {
-                throw;
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
+            UserInformation._service.ArchiveInvoice(archiveinvoicerequest);
         }
 
         /// <summary>
