@@ -247,6 +247,8 @@ namespace BrideBex.Tests
                 Sorgula(f, no);
                 Ekran.Tikla(f, "btnKabul");
                 Assert.Contains("Kabul Yanıtı Gönderildi...", m.Son);
+                // The list is queried again at once and shows the new status.
+                Assert.Equal("ACCEPT - SUCCEED", Hucre(f, "Status"));
                 Assert.Equal(1, Sorgula(f, no, durum: "Kabul"));
                 Assert.Equal("ACCEPT - SUCCEED", Hucre(f, "Status"));
                 // An answer the integrator refuses is shown as an error, not as sent.

@@ -111,6 +111,8 @@ namespace BrideBex.Tests
                     FrmDurumMesaj rapor = Gonder(tab);
                     Assert.Equal(new[] { "1", "1", "0" }, new[] { rapor.lblIslemSayisi.Text, rapor.lblBasarili.Text, rapor.lblBasarisiz.Text });
                     Assert.Contains("Fatura No: " + t.No + "\nDurum: Fatura Gönderildi", rapor.txtDurum.Text);
+                    // The list is queried again after the send, and the sent draft leaves it.
+                    Assert.Empty(((DataTable)Ekran.Alan<GridControl>(tab, "grTaslak").DataSource).Rows);
                     Assert.Empty(Sorgula(tab, t.No).Rows);
                     Assert.Equal(belgeNo, Sql("SELECT GibBelgeNo FROM Fatura WHERE FaturaID = @ID AND GibGonderimDurumu = 1", "@ID", t.Id));
                     Assert.Equal(sayac + 1, Sayac(seri));

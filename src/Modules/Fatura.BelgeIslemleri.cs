@@ -473,7 +473,9 @@ namespace BrideBex.Modules
                     frm.txtDurum.Text = richText.Text;
                     frm.Show();
                 }
-                // Refresh runs after every send, so rows just marked sent leave the draft list.
+                // Refresh runs after every send, so rows just marked sent leave the draft list. The
+                // wait form is closed first, as the refresh opens its own.
+                SplashScreenManager.CloseForm(false);
                 btnSorgula_Click(null, null);
             }
             catch (Exception err)

@@ -435,6 +435,8 @@ namespace BrideBex.Modules
                     service.SendInvoiceResponseWithServerSign_KABUL(gvFatura.GetRowCellValue(satir, colFaturaNo).ToString());
 
                 }
+                // The wait form is closed before the done dialog and the refresh, which opens its own.
+                SplashScreenManager.CloseForm(false);
                 FrmTamam frmTamam = new FrmTamam("Kabul Yanıtı Gönderildi...");
                 frmTamam.ShowDialog();
 
@@ -544,6 +546,7 @@ namespace BrideBex.Modules
                     service.Arsivle(gvFatura.GetRowCellValue(satir, "FaturaNo").ToString());
                 }
 
+                SplashScreenManager.CloseForm(false);
                 FrmTamam frmTamam = new FrmTamam("Arşiv e Aktarıldı...");
                 frmTamam.ShowDialog();
 
@@ -555,7 +558,7 @@ namespace BrideBex.Modules
             }
             finally
             {
-                SplashScreenManager.CloseForm();
+                SplashScreenManager.CloseForm(false);
             }
         }
 
@@ -573,6 +576,7 @@ namespace BrideBex.Modules
                     service.ArsivdenAl(Convert.ToString(gvFatura.GetRowCellValue(satir, "FaturaNo")));
                 }
 
+                SplashScreenManager.CloseForm(false);
                 FrmTamam frmTamam = new FrmTamam("Fatura Arşivden Geri Alındı...");
                 frmTamam.ShowDialog();
                 btnSorgula_Click(null, null);
@@ -583,7 +587,7 @@ namespace BrideBex.Modules
             }
             finally
             {
-                SplashScreenManager.CloseForm();
+                SplashScreenManager.CloseForm(false);
             }
         }
 
@@ -615,7 +619,9 @@ namespace BrideBex.Modules
                             frmTamam.ShowDialog();
                         }  
                     }
-                    // The list is refreshed once after all the selected rows are handled.
+                    // The list is refreshed once after all the selected rows are handled, with the wait
+                    // form closed first, as the refresh opens its own.
+                    SplashScreenManager.CloseForm(false);
                     btnSorgula_Click(null, null);
                 }
                 else
@@ -631,7 +637,7 @@ namespace BrideBex.Modules
             }
             finally
             {
-                SplashScreenManager.CloseForm();
+                SplashScreenManager.CloseForm(false);
             }
 
         }

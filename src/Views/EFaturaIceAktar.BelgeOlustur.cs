@@ -213,6 +213,9 @@ namespace BrideBex.Views
                     // before it leave the transaction uncommitted, and disposing it at the end of
                     // the using block rolls it back.
                     tran.Commit();
+                    // The wait form is closed before the done dialog and the incoming list's
+                    // refresh below, which opens its own.
+                    DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
                     new FrmTamam("Fatura Kayıt Edildi.").ShowDialog();
 
 

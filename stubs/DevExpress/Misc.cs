@@ -68,8 +68,8 @@ namespace DevExpress.XtraPdfViewer
 
 namespace DevExpress.XtraSplashScreen
 {
-    /// <summary>One small non-modal wait window at a time. Tolerant: a second Show updates the open one,
-    /// CloseForm with none open does nothing (the module nests the calls). Never blocks.</summary>
+    /// <summary>One small non-modal wait window at a time, as in the library: a second Show while one is open throws
+    /// InvalidOperationException, and so does CloseForm() / CloseForm(true) with none open. Never blocks.</summary>
     public class SplashScreenManager : Component
     {
         static Form form;
@@ -79,7 +79,7 @@ namespace DevExpress.XtraSplashScreen
         {
             caption = caption ?? "Lütfen bekleyiniz"; description = description ?? "Yükleniyor...";
             var f = form;
-            if (f != null && !f.IsDisposed) { OnFormThread(f, () => { lblCaption.Text = caption; lblDesc.Text = description; f.Refresh(); }); return; }
+            if (f != null && !f.IsDisposed) throw new InvalidOperationException("A wait form is already open");
             f = new Form
             {
                 Name = "WaitForm", Text = caption, FormBorderStyle = FormBorderStyle.FixedToolWindow, ControlBox = false,
@@ -96,7 +96,7 @@ namespace DevExpress.XtraSplashScreen
         public static void CloseForm(bool throwExceptionIfAlreadyClosed)
         {
             var f = form; form = null;
-            if (f == null || f.IsDisposed) return;
+            if (f == null || f.IsDisposed) { if (throwExceptionIfAlreadyClosed) throw new InvalidOperationException("No wait form is open"); return; }
             OnFormThread(f, () => { f.Close(); f.Dispose(); });
         }
 
