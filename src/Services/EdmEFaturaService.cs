@@ -769,8 +769,8 @@ namespace BrideBex.Services
         }
 
         /// <summary>
-        /// Returns the CLIENT_TXN_ID of the response parsed as an int, or 0 on any failure,
-        /// including a non-numeric id, which Convert.ToInt32 rejects with FormatException.
+        /// Returns 1 when the response's RETURN_CODE is 0 (success), or 0 on any failure. The
+        /// CLIENT_TXN_ID is only the header's GUID sent back, so it is not a result.
         /// </summary>
         public int InvoiceCancel(string ID)
         {
@@ -789,7 +789,7 @@ namespace BrideBex.Services
 
                 CancelInvoiceResponse serviceResult = UserInformation._service.CancelInvoice(invoiceCancelRequest);
 
-                sonuc = Convert.ToInt32(serviceResult.REQUEST_RETURN.CLIENT_TXN_ID);
+                sonuc = serviceResult.REQUEST_RETURN.RETURN_CODE == 0 ? 1 : 0;
             }
 
             catch (FaultException<REQUEST_ERRORType> e)

@@ -38,7 +38,7 @@ public static class Edm
         {
             case "Logout":
                 store.Logout(sessionId);
-                return Reply(name, Return(0));
+                return Reply(name, Return(req));
             case "GetInvoice" or "GetDespatch":
             {
                 var key = req.C(kind + "_SEARCH_KEY");
@@ -55,14 +55,14 @@ public static class Edm
                 var sent = req.All(kind).Select(d => store.Send(kind, me, Encoding.UTF8.GetString(Convert.FromBase64String(d.C("CONTENT")?.Value ?? "")),
                     d.C("HEADER").V("FROM"), d.C("HEADER").V("TO") ?? (string)receiver?.Attribute("alias"))).ToList();
                 if (sent.Count == 0) throw new StandInException("Gönderilecek belge yok");
-                return Reply(name, Return(0), sent.Select(d => Document(kind, d, "OUT", null)));
+                return Reply(name, Return(req), sent.Select(d => Document(kind, d, "OUT", null)));
             }
             case "SendInvoiceResponseWithServerSign":
             {
                 var note = string.Join(" ", req.All("DESCRIPTION").Select(d => d.Value));
                 foreach (var inv in req.All("INVOICE"))
                     store.Respond(me, (string)inv.Attribute("ID"), (string)inv.Attribute("UUID"), req.V("STATUS"), note);
-                return Reply(name, Return(0));
+                return Reply(name, Return(req));
             }
             case "ArchiveInvoice":
             {
@@ -70,14 +70,14 @@ public static class Edm
                 var value = (string)archive?.Attribute("value") ?? throw new StandInException("ARCHIVE değeri yok (ARCHIVE/DEARCHIVE)");
                 foreach (var inv in archive.All("INVOICE"))
                     store.Archive(me, kind, (string)inv.Attribute("ID"), (string)inv.Attribute("UUID"), value == "ARCHIVE");
-                return Reply(name, Return(0));
+                return Reply(name, Return(req));
             }
             case "CancelInvoice":
             {
                 long txn = 0;
                 foreach (var inv in req.All("INVOICE"))
                     txn = store.Cancel(me, kind, (string)inv.Attribute("ID"), (string)inv.Attribute("UUID"));
-                return Reply(name, Return(txn));
+                return Reply(name, Return(req, txn));
             }
             case "CheckUser":
             {
@@ -97,9 +97,9 @@ public static class Edm
     static XElement Reply(string name, params object[] content) =>
         new((name is "GetInvoice" or "GetDespatch" or "CheckUser" ? NS : XNamespace.None) + (name + "Response"), content);
 
-    /// <summary>REQUEST_RETURN: the stand-in's own transaction id (numeric) in INTL_TXN_ID and CLIENT_TXN_ID.</summary>
-    static XElement Return(long txn) => new(NS + "REQUEST_RETURN", new XElement(NS + "INTL_TXN_ID", txn),
-        new XElement(NS + "CLIENT_TXN_ID", txn), new XElement(NS + "RETURN_CODE", 0));
+    /// <summary>REQUEST_RETURN: the stand-in's own transaction id in INTL_TXN_ID, the client's CLIENT_TXN_ID sent back, RETURN_CODE 0.</summary>
+    static XElement Return(XElement req, long txn = 0) => new(NS + "REQUEST_RETURN", new XElement(NS + "INTL_TXN_ID", txn),
+        new XElement(NS + "CLIENT_TXN_ID", req.C("REQUEST_HEADER").V("CLIENT_TXN_ID")), new XElement(NS + "RETURN_CODE", 0));
 
     static byte[] Content(Doc d, string type) => type switch
     {
