@@ -140,7 +140,7 @@ namespace BrideBex.Modules
 
                     case Enums.FaturaTur.GidenAdisyon:
                         // Receipts bind grFatura directly and skip the FormParameters path below.
-                        BindingList<Models.AdisyonDto> dt = new BindingList<Models.AdisyonDto>(await _eAdisyonEDMService.GetAdisyonListAsyncNew(txtBaslangicTarihi.DateTimeOffset.DateTime, txtBitisTarihi.DateTimeOffset.DateTime, true, txtFaturaNo.Text).ConfigureAwait(false));
+                        BindingList<Models.AdisyonDto> dt = new BindingList<Models.AdisyonDto>(await _eAdisyonEDMService.GetAdisyonListAsyncNew(txtBaslangicTarihi.DateTimeOffset.DateTime, txtBitisTarihi.DateTimeOffset.DateTime, true, txtFaturaNo.Text));
                         grFatura.DataSource = dt;
                         break;
                 }

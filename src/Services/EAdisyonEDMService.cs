@@ -424,7 +424,9 @@ namespace BrideBex.Services
         private List<AdisyonDto> ProcessResponse(EAdisyonEDM.AdisyonGetResponse[] response)
         {
             // The list capacity is set to the response length, and each item keeps its position
-            // until the caller sorts.
+            // until the caller sorts. A range with no bills may come back as no array at all, which
+            // is an empty list.
+            if (response == null) return new List<AdisyonDto>();
             var result = new List<AdisyonDto>(response.Length);
 
             foreach (var item in response)
